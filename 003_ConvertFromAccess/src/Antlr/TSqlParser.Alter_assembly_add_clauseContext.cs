@@ -1,0 +1,48 @@
+using System;
+using System.CodeDom.Compiler;
+using System.IO;
+using Antlr4.Runtime;
+using Antlr4.Runtime.Atn;
+using Antlr4.Runtime.Misc;
+using DFA = Antlr4.Runtime.Dfa.DFA;
+
+using Antlr4.Runtime.Misc;
+using ErrorNodeImpl = Antlr4.Runtime.Tree.ErrorNodeImpl;
+using IErrorNode = Antlr4.Runtime.Tree.IErrorNode;
+using IParseTreeListener = Antlr4.Runtime.Tree.IParseTreeListener;
+using Antlr4.Runtime.Tree;
+using IRuleNode = Antlr4.Runtime.Tree.IRuleNode;
+using ITerminalNode = Antlr4.Runtime.Tree.ITerminalNode;
+using TerminalNodeImpl = Antlr4.Runtime.Tree.TerminalNodeImpl;
+
+namespace ConvertFromAccess.Antlr {
+	using System.CodeDom.Compiler;
+	using Stream = System.IO.Stream;
+	using System.IO;
+	using Console = System.Console;
+
+	public partial class TSqlParser : Parser {
+	public partial class Alter_assembly_add_clauseContext : ParserRuleContext {
+		/// <summary>
+		/// The start child holds the ADD, FILE and FROM keywords, and the client file clause holds
+		/// the file. Each accessor returns null when its child is missing.
+		/// </summary>
+		public Alter_asssembly_add_clause_startContext alter_asssembly_add_clause_start() {
+			return GetRuleContext<Alter_asssembly_add_clause_startContext>(0);
+		}
+		public Alter_assembly_client_file_clauseContext alter_assembly_client_file_clause() {
+			return GetRuleContext<Alter_assembly_client_file_clauseContext>(0);
+		}
+		public Alter_assembly_add_clauseContext(ParserRuleContext parent, int invokingState)
+			: base(parent, invokingState)
+		{
+		}
+		public override int RuleIndex { get { return 37; } }
+		public override TResult Accept<TResult>(IParseTreeVisitor<TResult> visitor) {
+			ITSqlParserVisitor<TResult> typedVisitor = visitor as ITSqlParserVisitor<TResult>;
+			if (typedVisitor != null) return typedVisitor.VisitAlter_assembly_add_clause(this);
+			else return visitor.VisitChildren(this);
+		}
+	}
+	}
+}

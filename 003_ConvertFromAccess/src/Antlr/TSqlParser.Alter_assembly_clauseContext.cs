@@ -1,0 +1,54 @@
+using System;
+using System.CodeDom.Compiler;
+using System.IO;
+using Antlr4.Runtime;
+using Antlr4.Runtime.Atn;
+using Antlr4.Runtime.Misc;
+using DFA = Antlr4.Runtime.Dfa.DFA;
+
+using Antlr4.Runtime.Misc;
+using ErrorNodeImpl = Antlr4.Runtime.Tree.ErrorNodeImpl;
+using IErrorNode = Antlr4.Runtime.Tree.IErrorNode;
+using IParseTreeListener = Antlr4.Runtime.Tree.IParseTreeListener;
+using Antlr4.Runtime.Tree;
+using IRuleNode = Antlr4.Runtime.Tree.IRuleNode;
+using ITerminalNode = Antlr4.Runtime.Tree.ITerminalNode;
+using TerminalNodeImpl = Antlr4.Runtime.Tree.TerminalNodeImpl;
+
+namespace ConvertFromAccess.Antlr {
+	using System.CodeDom.Compiler;
+	using Stream = System.IO.Stream;
+	using System.IO;
+	using Console = System.Console;
+
+	public partial class TSqlParser : Parser {
+	public partial class Alter_assembly_clauseContext : ParserRuleContext {
+		/// <summary>
+		/// This node records no tag for which clause was parsed. Callers find out by testing which
+		/// of these four accessors returns non-null.
+		/// </summary>
+		public Alter_assembly_from_clauseContext alter_assembly_from_clause() {
+			return GetRuleContext<Alter_assembly_from_clauseContext>(0);
+		}
+		public Alter_assembly_with_clauseContext alter_assembly_with_clause() {
+			return GetRuleContext<Alter_assembly_with_clauseContext>(0);
+		}
+		public Alter_assembly_drop_clauseContext alter_assembly_drop_clause() {
+			return GetRuleContext<Alter_assembly_drop_clauseContext>(0);
+		}
+		public Alter_assembly_add_clauseContext alter_assembly_add_clause() {
+			return GetRuleContext<Alter_assembly_add_clauseContext>(0);
+		}
+		public Alter_assembly_clauseContext(ParserRuleContext parent, int invokingState)
+			: base(parent, invokingState)
+		{
+		}
+		public override int RuleIndex { get { return 31; } }
+		public override TResult Accept<TResult>(IParseTreeVisitor<TResult> visitor) {
+			ITSqlParserVisitor<TResult> typedVisitor = visitor as ITSqlParserVisitor<TResult>;
+			if (typedVisitor != null) return typedVisitor.VisitAlter_assembly_clause(this);
+			else return visitor.VisitChildren(this);
+		}
+	}
+	}
+}

@@ -1,0 +1,46 @@
+using System;
+using System.CodeDom.Compiler;
+using System.IO;
+using Antlr4.Runtime;
+using Antlr4.Runtime.Atn;
+using Antlr4.Runtime.Misc;
+using DFA = Antlr4.Runtime.Dfa.DFA;
+
+using Antlr4.Runtime.Misc;
+using ErrorNodeImpl = Antlr4.Runtime.Tree.ErrorNodeImpl;
+using IErrorNode = Antlr4.Runtime.Tree.IErrorNode;
+using IParseTreeListener = Antlr4.Runtime.Tree.IParseTreeListener;
+using Antlr4.Runtime.Tree;
+using IRuleNode = Antlr4.Runtime.Tree.IRuleNode;
+using ITerminalNode = Antlr4.Runtime.Tree.ITerminalNode;
+using TerminalNodeImpl = Antlr4.Runtime.Tree.TerminalNodeImpl;
+
+namespace ConvertFromAccess.Antlr {
+	using System.CodeDom.Compiler;
+	using Stream = System.IO.Stream;
+	using System.IO;
+	using Console = System.Console;
+
+	public partial class TSqlParser : Parser {
+	public partial class Alter_assembly_drop_multiple_filesContext : ParserRuleContext {
+		/// <summary>
+		/// ALL() and multiple_local_files() each return null when their child is absent, so test
+		/// both rather than assuming a file list.
+		/// </summary>
+		public ITerminalNode ALL() { return GetToken(4, 0); }
+		public Multiple_local_filesContext multiple_local_files() {
+			return GetRuleContext<Multiple_local_filesContext>(0);
+		}
+		public Alter_assembly_drop_multiple_filesContext(ParserRuleContext parent, int invokingState)
+			: base(parent, invokingState)
+		{
+		}
+		public override int RuleIndex { get { return 35; } }
+		public override TResult Accept<TResult>(IParseTreeVisitor<TResult> visitor) {
+			ITSqlParserVisitor<TResult> typedVisitor = visitor as ITSqlParserVisitor<TResult>;
+			if (typedVisitor != null) return typedVisitor.VisitAlter_assembly_drop_multiple_files(this);
+			else return visitor.VisitChildren(this);
+		}
+	}
+	}
+}

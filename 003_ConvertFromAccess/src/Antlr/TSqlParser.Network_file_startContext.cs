@@ -1,0 +1,43 @@
+using System;
+using System.CodeDom.Compiler;
+using System.IO;
+using Antlr4.Runtime;
+using Antlr4.Runtime.Atn;
+using Antlr4.Runtime.Misc;
+using DFA = Antlr4.Runtime.Dfa.DFA;
+
+using Antlr4.Runtime.Misc;
+using ErrorNodeImpl = Antlr4.Runtime.Tree.ErrorNodeImpl;
+using IErrorNode = Antlr4.Runtime.Tree.IErrorNode;
+using IParseTreeListener = Antlr4.Runtime.Tree.IParseTreeListener;
+using Antlr4.Runtime.Tree;
+using IRuleNode = Antlr4.Runtime.Tree.IRuleNode;
+using ITerminalNode = Antlr4.Runtime.Tree.ITerminalNode;
+using TerminalNodeImpl = Antlr4.Runtime.Tree.TerminalNodeImpl;
+
+namespace ConvertFromAccess.Antlr {
+	using System.CodeDom.Compiler;
+	using Stream = System.IO.Stream;
+	using System.IO;
+	using Console = System.Console;
+
+	public partial class TSqlParser : Parser {
+	public partial class Network_file_startContext : ParserRuleContext {
+		/// <summary>
+		/// This node holds only the DOUBLE_BACK_SLASH token, looked up by literal type 102. Null
+		/// means the token is not a direct child here.
+		/// </summary>
+		public ITerminalNode DOUBLE_BACK_SLASH() { return GetToken(102, 0); }
+		public Network_file_startContext(ParserRuleContext parent, int invokingState)
+			: base(parent, invokingState)
+		{
+		}
+		public override int RuleIndex { get { return 49; } }
+		public override TResult Accept<TResult>(IParseTreeVisitor<TResult> visitor) {
+			ITSqlParserVisitor<TResult> typedVisitor = visitor as ITSqlParserVisitor<TResult>;
+			if (typedVisitor != null) return typedVisitor.VisitNetwork_file_start(this);
+			else return visitor.VisitChildren(this);
+		}
+	}
+	}
+}

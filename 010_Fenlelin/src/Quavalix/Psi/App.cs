@@ -1,0 +1,42 @@
+using CommonUtilities;
+using System;
+
+namespace Quavalix.Psi
+{
+  /// <summary>
+  /// App 的摘要说明
+  /// </summary>
+  public class App
+  {
+
+    /// <summary>
+    /// WPF windows require the main thread to be STA.
+    /// </summary>
+    [STAThread]
+    private static void Main(string[] Args)
+    {
+        CommonUtilitiesWindows.Init();
+        ResourceHelper.Init(true, null);
+
+      if (Args.Length > 0)
+      {
+
+        // Arguments are a network test URL ("NA" in any case clears it), then an email address,
+        // then the output folder.
+        QuavaLix.Psi.Core.RunningOption.TestNetworkUrl = Args[0].ToUpper() == "NA" ? string.Empty : Args[0];
+
+        if (Args.Length > 1)
+        {
+          QuavaLix.Psi.Core.RunningOption.EmailAddress = Args[1];
+        }
+
+        if (Args.Length > 2)
+        {
+          QuavaLix.Psi.Core.RunningOption.DesktopDirectory = Args[2];
+        }
+      }
+
+      new Fenlelin.Psi.Window1().ShowDialog();
+    }
+  }
+}
