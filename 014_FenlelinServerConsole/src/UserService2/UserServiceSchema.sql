@@ -1,0 +1,6 @@
+CREATE TABLE IF NOT EXISTS Users (
+    FGC_UserName TEXT NOT NULL PRIMARY KEY,
+    FGC_FullName TEXT,
+    FGC_Email TEXT,
+    FGC_Role TEXT
+);
