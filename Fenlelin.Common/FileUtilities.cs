@@ -73,10 +73,14 @@ namespace Fenlelin.Common
         /// <summary>
         /// Copies the folder's files and subfolders into target, leaving out files and folders with the
         /// excluded names at any depth. An existing file is replaced only when overwrite is set; with
-        /// ignoreErrors a file that can't be copied is skipped.
+        /// ignoreErrors a file that can't be copied is skipped. A missing source copies nothing.
         /// </summary>
         public static void CopyFolder(string source, string target, string[] excludedFileNames, string[] excludedFolderNames, bool ignoreErrors, bool overwrite)
         {
+            if (!Directory.Exists(source))
+            {
+                return;
+            }
             EnsureExistFolder(target);
             foreach (var file in Directory.GetFiles(source))
             {
