@@ -8,6 +8,15 @@ namespace CommonUtilities
         public static HttpHelper Instance { get; } = new HttpHelper();
 
         /// <summary>
+        /// The URL of a page of the server on this machine; path may start with "/" or not. The URL is
+        /// the same whichever browser is the default.
+        /// </summary>
+        public string GetLocalServerUrl(string path, int port, bool ssl, bool isEdgeDefaultBrowser)
+        {
+            return (ssl ? "https" : "http") + "://localhost:" + port + "/" + path.TrimStart('/');
+        }
+
+        /// <summary>
         /// The addresses a server with this base address listens on: the loopback host it names, or
         /// every address of the machine for any other host. The fallback list is the loopback address
         /// alone, for when the machine's addresses can't be bound.

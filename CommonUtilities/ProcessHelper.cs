@@ -7,6 +7,19 @@ namespace CommonUtilities
 {
     public static class ProcessHelper
     {
+        /// <summary>Opens the URL in the default browser.</summary>
+        public static void ProcessStartBroswer(string url)
+        {
+            if (OperatingSystem.IsWindows())
+            {
+                Process.Start(new ProcessStartInfo(url) { UseShellExecute = true });
+            }
+            else
+            {
+                Process.Start(new ProcessStartInfo(OperatingSystem.IsMacOS() ? "open" : "xdg-open", url) { UseShellExecute = false });
+            }
+        }
+
         /// <summary>
         /// Starts a server program with the arguments it reads: its base address, its root folder, this
         /// process's id (it ends when this process ends) and the name of a pipe it connects to once its

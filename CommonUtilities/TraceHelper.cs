@@ -13,13 +13,16 @@ namespace CommonUtilities
         private static readonly object _lock = new object();
         private static string _logFile;
 
+        /// <summary>The folder of the log files.</summary>
+        public static string LogFolder => Path.Combine(SystemConfigDef.TempLogFilePath, "Logs");
+
         private static string LogFile
         {
             get
             {
                 lock (_lock)
                 {
-                    return _logFile ?? (_logFile = Path.Combine(SystemConfigDef.TempLogFilePath, "Logs", Process.GetCurrentProcess().ProcessName + ".log"));
+                    return _logFile ?? (_logFile = Path.Combine(LogFolder, Process.GetCurrentProcess().ProcessName + ".log"));
                 }
             }
         }
@@ -28,7 +31,7 @@ namespace CommonUtilities
         {
             lock (_lock)
             {
-                _logFile = Path.Combine(SystemConfigDef.TempLogFilePath, "Logs", (logName ?? Process.GetCurrentProcess().ProcessName) + ".log");
+                _logFile = Path.Combine(LogFolder, (logName ?? Process.GetCurrentProcess().ProcessName) + ".log");
             }
         }
 

@@ -164,6 +164,7 @@ namespace Fenlelin.Psi
 
         /// <summary>
         /// 开始提取综合信息
+        /// Both buttons stay disabled until gen_Completed turns Generate back on.
         /// </summary>
         public void StartGettingInfomation()
         {
@@ -203,6 +204,8 @@ namespace Fenlelin.Psi
                 this.AppendReportTextboxLine(e.Exception.ToString());
             }
 
+            // The count goes up on failure as well, so a failed collector still takes up its
+            // number.
             m_ExecutedGeneratorCount++;
         }
 
@@ -214,6 +217,10 @@ namespace Fenlelin.Psi
             this.AppendReportTextboxLine(string.Format("==== {0}. {1} ====", m_ExecutedGeneratorCount + 1, e.State));
         }
 
+        /// <summary>
+        /// Runs once after the last collector. It stamps the end time, turns the report back to
+        /// editable and enables Generate and Save.
+        /// </summary>
         private void gen_Completed(object sender, EventArgs e)
         {
             this.AppendReportTextboxLine(string.Format(_TXT_FILEEND, DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss")));
@@ -232,7 +239,7 @@ namespace Fenlelin.Psi
         /// <summary>
         /// 保存报告
         /// </summary>
-        /// <param name="location"></param>
+        /// <param name="location">location to save</param>
         public bool SaveReport(string location)
         {
             // Writes the log into the working folder as GeneralInformation.txt so it is included
@@ -285,6 +292,7 @@ namespace Fenlelin.Psi
             this.TxtInfoText = string.Empty;
             this.AppendReportTextboxLine(string.Format(_TXT_FILEEND, VersionInfo, DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss")));
             this.AppendReportTextboxLine(string.Empty);
+            // Reset before the collectors start, so the section numbers of every run begin at 1.
             this.m_ExecutedGeneratorCount = 0;
 
             InfomationGenerator generator = new InfomationGenerator();
@@ -297,6 +305,7 @@ namespace Fenlelin.Psi
 
         /// <summary>
         /// 在报告文本框中添加一行记录
+        /// Every call adds one CRLF-terminated line. An empty value adds a blank line.
         /// </summary>
         /// <param name="value"></param>
         private void AppendReportTextboxLine(string value)

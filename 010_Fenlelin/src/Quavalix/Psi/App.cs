@@ -22,7 +22,7 @@ namespace Quavalix.Psi
       {
 
         // Arguments are a network test URL ("NA" in any case clears it), then an email address,
-        // then the output folder.
+        // then the output folder. Later ones apply only if the earlier ones are given.
         QuavaLix.Psi.Core.RunningOption.TestNetworkUrl = Args[0].ToUpper() == "NA" ? string.Empty : Args[0];
 
         if (Args.Length > 1)
