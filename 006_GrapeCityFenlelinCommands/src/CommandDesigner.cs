@@ -41,9 +41,10 @@ namespace GrapeCity.Fenlelin.Commands
   }
 
   /// <summary>
-  /// Generic form adds no members; the constraint only ties a designer to a Command subtype.
+  /// Ties a designer to a Command subtype: Command gives the command the host set, typed.
   /// </summary>
   public class CommandDesigner<T>:CommandDesigner where T:Command
   {
+    public new T Command { get => (T)base.Command; set => base.Command = value; }
   }
 }

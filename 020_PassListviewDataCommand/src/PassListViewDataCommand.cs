@@ -1,4 +1,5 @@
 using System.Collections.Concurrent;
+using System.ComponentModel;
 using System.Xml.Serialization;
 using Fenlelin;
 using GrapeCity.Fenlelin.CellTypes;
