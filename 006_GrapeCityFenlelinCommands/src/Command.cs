@@ -42,4 +42,11 @@ namespace GrapeCity.Fenlelin.Commands
     public interface ICommandCellInfo
     {
     }
+
+    /// <summary>
+    /// Marks a command editor that scrolls by itself, so the designer puts it in no scroll viewer.
+    /// </summary>
+    public interface ICommandEditorHasScrollBar
+    {
+    }
 }

@@ -19,7 +19,17 @@ namespace DesignerHost
     {
         public static IEnumerable<Type> FindCommands(Assembly assembly)
         {
-            return assembly.GetExportedTypes().Where(t => !t.IsAbstract && typeof(Command).IsAssignableFrom(t));
+            Type[] types;
+            try
+            {
+                types = assembly.GetTypes();
+            }
+            catch (ReflectionTypeLoadException e)
+            {
+                // A host without WPF cannot load a plug-in's editor controls; its commands still load.
+                types = e.Types;
+            }
+            return types.Where(t => t != null && t.IsPublic && !t.IsAbstract && typeof(Command).IsAssignableFrom(t));
         }
 
         /// <summary>
@@ -209,6 +219,80 @@ namespace DesignerHost
         public string FenlelinUploadFilesFolderPath => Path.Combine(Path.GetTempPath(), "FenlelinUploadFiles");
 
         public void StartServer() => Calls.Add(nameof(StartServer));
+
+        public string PageName { get; set; } = "OrdersPage";
+
+        public List<IListViewInfoDesigner> ListViews { get; } = new List<IListViewInfoDesigner>();
+
+        public List<ITableInfo> Tables { get; } = new List<ITableInfo>();
+
+        /// <summary>
+        /// Every list view is on the current page in this example.
+        /// </summary>
+        public IEnumerable<IListViewInfoDesigner> EnumAllListViewInfos(string pageName) => pageName == PageName ? ListViews : Enumerable.Empty<IListViewInfoDesigner>();
+
+        public IEnumerable<ITableInfo> EnumAllTableInfos() => Tables;
+    }
+
+    /// <summary>
+    /// A list view whose template row holds the given cells.
+    /// </summary>
+    public class ExampleListView : IListViewInfoDesigner
+    {
+        public ExampleListView(string name, params ExampleTemplateCell[] cells)
+        {
+            ListViewName = name;
+            Cells = cells;
+        }
+
+        public string ListViewName { get; }
+
+        public ExampleTemplateCell[] Cells { get; }
+
+        public IEnumerable<ITemplateCellInfo> EnumAllTemplateCells() => Cells;
+    }
+
+    /// <summary>
+    /// A template cell, bound to boundColumn (or to nothing when it is null).
+    /// </summary>
+    public class ExampleTemplateCell : ITemplateCellInfo, IBindingInfo
+    {
+        private readonly string _boundColumn;
+
+        public ExampleTemplateCell(int row, int column, string boundColumn)
+        {
+            RowIndex = row;
+            ColumnIndex = column;
+            _boundColumn = boundColumn;
+        }
+
+        public int RowIndex { get; }
+
+        public int ColumnIndex { get; }
+
+        public IBindingInfo BindingInfo => _boundColumn == null ? null : this;
+
+        public string GetLastColumnName() => _boundColumn;
+
+        public object GetFormulaReferObject(bool absoluteRow, bool absoluteColumn) => new ExampleFormula($"={(char)('A' + ColumnIndex)}{RowIndex + 1}", RowIndex, ColumnIndex);
+    }
+
+    public class ExampleTable : ITableInfo
+    {
+        public ExampleTable(string name, params string[] columns)
+        {
+            TableName = name;
+            Columns = columns.Select(c => new ExampleTableColumn { ColumnName = c }).ToList();
+        }
+
+        public string TableName { get; }
+
+        public IEnumerable<ITableColumnInfo> Columns { get; }
+    }
+
+    public class ExampleTableColumn : ITableColumnInfo
+    {
+        public string ColumnName { get; set; }
     }
 
     /// <summary>

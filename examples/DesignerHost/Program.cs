@@ -1,4 +1,5 @@
 using System;
+using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.IO;
@@ -30,6 +31,11 @@ namespace DesignerHost
 
             Console.WriteLine();
             Console.WriteLine("== Search and references");
+            var csv = commands.FirstOrDefault(c => c.GetType().Name == "ImportExportCSV");
+            if (csv != null)
+            {
+                ConfigureCsvImport(csv);
+            }
             SetProperty(commands, "LoadingText", "Please wait...");
             SetProperty(commands, "CurrentRowInfo", new ExampleQueryCondition { TableName = "Orders", ColumnName = "OrderID", Value = new ExampleFormula("=B2") });
             foreach (var command in commands)
@@ -40,10 +46,18 @@ namespace DesignerHost
             CallReferences(commands.First(c => c.GetType().Name == "StartLoadingCommand"));
 
             Console.WriteLine();
-            Console.WriteLine("== Editors");
+            Console.WriteLine("== Editors and error list");
+            var context = new ExampleBuilderContext();
+            context.ListViews.Add(new ExampleListView("OrdersList", new ExampleTemplateCell(1, 0, "OrderID"), new ExampleTemplateCell(1, 1, "CustomerName"), new ExampleTemplateCell(1, 2, null)));
             foreach (var command in commands)
             {
-                RunEditors(command);
+                RunEditors(command, context);
+            }
+            if (csv != null)
+            {
+                SetValue(TypeDescriptor.GetProperties(csv)["ImportExportInfo"].GetValue(csv), "ImportMode", "Merge");
+                Console.WriteLine("ImportExportCSV set to merge without a primary key:");
+                ShowErrors(csv, context);
             }
 
             Console.WriteLine();
@@ -82,6 +96,45 @@ namespace DesignerHost
                 }
                 Console.WriteLine($"  property {property.Name}: \"{property.DisplayName}\" in {property.Category}" +
                     (marks.Count > 0 ? " (" + string.Join(", ", marks) + ")" : "") + $" = {property.GetValue(command) ?? "null"}");
+            }
+        }
+
+        /// <summary>
+        /// Sets the CSV command up as the designer's editor would: import into the page's list view
+        /// OrdersList, by header name, from the cells of its template row (C2 is bound to no column).
+        /// </summary>
+        private static void ConfigureCsvImport(Command command)
+        {
+            object info = TypeDescriptor.GetProperties(command)["ImportExportInfo"].GetValue(command);
+            SetValue(info, "CSVOperation", "Import");
+            SetValue(info, "ListViewName", "OrdersList");
+            SetValue(info, "IsAlert", true);
+            SetValue(info, "AlertMessage", "Orders imported.");
+            SetValue(info, "ColumnDelimiter", ";");
+            var columns = (IList)TypeDescriptor.GetProperties(info)["Columns"].GetValue(info);
+            foreach (var (cell, name) in new[] { (new ExampleFormula("=A2", 1, 0), "Order"), (new ExampleFormula("=B2", 1, 1), "Customer"), (new ExampleFormula("=C2", 1, 2), "Notes") })
+            {
+                object column = Activator.CreateInstance(columns.GetType().GetGenericArguments()[0]);
+                SetValue(column, "ListViewColumnCell", cell);
+                SetValue(column, "CSVColumnName", name);
+                columns.Add(column);
+            }
+        }
+
+        private static void SetValue(object target, string name, object value)
+        {
+            var property = TypeDescriptor.GetProperties(target)[name];
+            property.SetValue(target, value is string text && property.PropertyType.IsEnum ? Enum.Parse(property.PropertyType, text) : value);
+        }
+
+        private static void ShowErrors(Command command, IBuilderCommandContext context)
+        {
+            if (PluginHost.CreateDesigner(command) is ICommandChecker checker)
+            {
+                foreach (var error in checker.CheckCommandErrors(context))
+                {
+                    Console.WriteLine($"  {error.ErrorType}: {error.Message}");
+                }
             }
         }
 
@@ -129,17 +182,18 @@ namespace DesignerHost
 
         /// <summary>
         /// Asks the command's designer for its property editors and clicks each hyperlink editor
-        /// twice: once the user cancels, once the user picks a new condition.
+        /// twice: once the user cancels, once the user picks a new condition; lists the command's
+        /// errors when its designer checks them.
         /// </summary>
-        private static void RunEditors(Command command)
+        private static void RunEditors(Command command, ExampleBuilderContext context)
         {
             var designer = PluginHost.CreateDesigner(command);
             if (designer == null)
             {
                 return;
             }
-            var context = new ExampleBuilderContext();
             Console.WriteLine($"{command.GetType().Name}: designer {designer.GetType().Name}");
+            ShowErrors(command, context);
             foreach (PropertyDescriptor property in TypeDescriptor.GetProperties(command))
             {
                 if (designer.GetEditorSetting(property, context) is HyperlinkEditorSetting hyperlink)
