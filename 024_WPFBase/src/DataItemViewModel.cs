@@ -91,8 +91,11 @@ namespace WPFBase
         /// <summary>Shows only the columns that do not go to a server column of the same name and kind.</summary>
         public void HideSameItem()
         {
-            CollectionViewSource.GetDefaultView(SubItems).Filter =
-                sub => ((DataItemViewModel)sub).Dest?.Name != ((DataItemViewModel)sub).Source?.Name || ((DataItemViewModel)sub).WarningType != WarningTipType.Normal;
+            CollectionViewSource.GetDefaultView(SubItems).Filter = item =>
+            {
+                var sub = (DataItemViewModel)item;
+                return sub.Dest?.Name != sub.Source?.Name || sub.WarningType != WarningTipType.Normal;
+            };
         }
 
         public void ShowAllItem()

@@ -109,8 +109,8 @@ namespace Fenlelin.Core
         /// <summary>Copies the product's log files into the Logs folder of the report.</summary>
         private static string CollectLogFiles()
         {
-            FileUtilities.CopyFolder(TraceHelper.LogFolder, Path.Combine(Helpers.WorkingFolder, "Logs"), true, true);
             string logs = Path.Combine(Helpers.WorkingFolder, "Logs");
+            FileUtilities.CopyFolder(TraceHelper.LogFolder, logs, true, true);
             int count = Directory.Exists(logs) ? Directory.GetFiles(logs, "*", SearchOption.AllDirectories).Length : 0;
             return count == 0
                 ? string.Format(Resource.FenlelinLogCollectedFail, TraceHelper.LogFolder)
