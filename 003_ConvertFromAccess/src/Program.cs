@@ -543,7 +543,7 @@ namespace ConvertFromAccess
                     break;
                 }
             }
-            var backgroundImage = pageExporter.GetPictureFromAccessControl(pageExporter.AccessForm, "Background");
+            var backgroundImage = pageExporter.GetPictureFromAccessControl(pageExporter.AccessForm, "Background", 0, 0);
             if (backgroundImage != null)
             {
                 pageExporter.Page.BackgroundImages.Add(backgroundImage);
@@ -563,7 +563,7 @@ namespace ConvertFromAccess
             exporter.Page.Title = ((Microsoft.Office.Interop.Access._Page) subPage).Caption;
             exporter.GenerateCells();
 
-            var backgroundImage = exporter.GetPictureFromAccessControl(subPage, "Background");
+            var backgroundImage = exporter.GetPictureFromAccessControl(subPage, "Background", 0, 0);
             if (backgroundImage != null)
             {
                 exporter.Page.BackgroundImages.Add(backgroundImage);
