@@ -11,8 +11,6 @@ using FailedPredicateException = Antlr4.Runtime.FailedPredicateException;
 namespace ConvertFromAccess.Antlr {
 using System;
 
-[System.CodeDom.Compiler.GeneratedCode("ANTLR", "4.6.6")]
-[System.CLSCompliant(false)]
 public partial class TSqlParser : Parser {
 
 	public class Rowset_functionContext : ParserRuleContext {

@@ -9,8 +9,6 @@ using sys = System;
 namespace ConvertFromAccess.Antlr {
     using System.CodeDom.Compiler;
 
-[System.CodeDom.Compiler.GeneratedCode("ANTLR", "4.6.6")]
-[System.CLSCompliant(false)]
 public partial class TSqlParser : Parser {
 
 	[System.CodeDom.Compiler.GeneratedCode("ANTLR", "4.6.6")]

@@ -16,8 +16,6 @@ using ConvertFromAccess.Antlr;
 
 namespace ConvertFromAccess.Antlr
 {
-[System.CodeDom.Compiler.GeneratedCode("ANTLR", "4.6.6")]
-[System.CLSCompliant(false)]
 public partial class TSqlParser : Parser {
 
 	public partial class Create_serviceContext : ParserRuleContext {

@@ -6,8 +6,6 @@ using Antlr4.Runtime.Tree;
 using DFA = Antlr4.Runtime.Dfa.DFA;
 
 namespace ConvertFromAccess.Antlr {
-[System.CodeDom.Compiler.GeneratedCode("ANTLR", "4.6.6")]
-[System.CLSCompliant(false)]
 public partial class TSqlParser : Parser {
 	public partial class Aggregate_windowed_functionContext : ParserRuleContext {
 		public Over_clauseContext over_clause() {
