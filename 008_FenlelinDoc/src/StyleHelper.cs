@@ -82,7 +82,7 @@ namespace Fenlelin.Doc
         /// an empty key. treatFalseAsNull makes false show as blank; with defaultIsNull false, a
         /// missing resource returns the key text itself.
         /// </summary>
-        public static string GetResource(object key, bool treatFalseAsNull = false, bool defaultIsNull = true)
+        public static string GetResource(this object key, bool treatFalseAsNull = false, bool defaultIsNull = true)
         {
             if (key == null)
             {

@@ -6,6 +6,7 @@ using System.IO;
 using System.Linq;
 using System.Windows;
 using System.Windows.Media.Imaging;
+using Fenlelin.Doc.Worksheets;
 using Resources = Fenlelin.Properties.Resources;
 using DocResource = Fenlelin.Properties.DocResource;
 

@@ -196,7 +196,7 @@ namespace Fenlelin.Doc.TemplateGenerator
                         new AreaColumnHeaderCellData(Resources.WorkflowCommandEditor_Commnets, 6, AreaColumnHeaderCellDataType.Value));
                     workflowNotification?.NotificationCommand.CommandContentList.ForEach(command =>
                     {
-                        data.AddData(StyleHelper.GetResource(command.IsDisable, matchValue: true), command.Content, command.Comment);
+                        data.AddData(StyleHelper.GetResource(command.IsDisable, treatFalseAsNull: true), command.Content, command.Comment);
                     });
                 });
 
@@ -230,7 +230,7 @@ namespace Fenlelin.Doc.TemplateGenerator
                         new AreaColumnHeaderCellData(Resources.WorkflowCommandEditor_Commnets, 6, AreaColumnHeaderCellDataType.Value));
                     commandInfo?.CommandContentList.ForEach(command =>
                     {
-                        data.AddData(StyleHelper.GetResource(command.IsDisable, matchValue: true), command.Content, command.Comment);
+                        data.AddData(StyleHelper.GetResource(command.IsDisable, treatFalseAsNull: true), command.Content, command.Comment);
                     });
 
                 }
@@ -306,7 +306,7 @@ namespace Fenlelin.Doc.TemplateGenerator
                        new AreaColumnHeaderCellData(Resources.WorkflowCommandEditor_Commnets, 6, AreaColumnHeaderCellDataType.Value));
                    commandInfo?.CommandContentList.ForEach(command =>
                    {
-                       data.AddData(StyleHelper.GetResource(command.IsDisable, matchValue: true), command.Content, command.Comment);
+                       data.AddData(StyleHelper.GetResource(command.IsDisable, treatFalseAsNull: true), command.Content, command.Comment);
                    });
                });
             return commandData;
