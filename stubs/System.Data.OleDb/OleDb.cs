@@ -87,9 +87,10 @@ namespace System.Data.OleDb
                 table = NewTable("TABLE_CATALOG", "TABLE_SCHEMA", "TABLE_NAME", "COLUMN_NAME", "ORDINAL");
                 foreach (var (name, type, _) in MasterRows().Where(r => r.Type == "table"))
                 {
-                    foreach (var column in TableInfo(name).Where(c => c.KeyOrdinal > 0).OrderBy(c => c.KeyOrdinal))
+                    var ordinal = 0;
+                    foreach (var column in PrimaryKey(name))
                     {
-                        table.Rows.Add(null, null, name, column.Name, column.KeyOrdinal);
+                        table.Rows.Add(null, null, name, column, ++ordinal);
                     }
                 }
             }
@@ -106,7 +107,7 @@ namespace System.Data.OleDb
                         var pkColumn = key[2] as string;
                         if (string.IsNullOrEmpty(pkColumn))
                         {
-                            pkColumn = TableInfo(pkTable).Where(c => c.KeyOrdinal > 0).OrderBy(c => c.KeyOrdinal).Select(c => c.Name).FirstOrDefault();
+                            pkColumn = PrimaryKey(pkTable).FirstOrDefault();
                         }
                         table.Rows.Add(null, null, pkTable, null, null, name, pkColumn, key[1], key[3], key[4]);
                     }
@@ -168,6 +169,12 @@ namespace System.Data.OleDb
         {
             return Query("SELECT name, cid, dflt_value, \"notnull\", pk FROM pragma_table_info(@name)", table)
                 .Select(r => ((string)r[0], (long)r[1] + 1, r[2], (long)r[3] != 0, (long)r[4])).ToList();
+        }
+
+        /// <summary>The columns of the table's primary key, in key order.</summary>
+        private IEnumerable<string> PrimaryKey(string table)
+        {
+            return TableInfo(table).Where(c => c.KeyOrdinal > 0).OrderBy(c => c.KeyOrdinal).Select(c => c.Name);
         }
 
         private List<object[]> Query(string sql, string name)

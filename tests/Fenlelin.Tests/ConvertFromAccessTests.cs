@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using Fenlelin.ImportData;
@@ -20,11 +19,7 @@ namespace Fenlelin.Tests
             info.ArgumentList.Insert(0, "exec");
             info.ArgumentList.Insert(1, "--runtimeconfig");
             info.ArgumentList.Insert(2, Path.Combine(AppContext.BaseDirectory, "Fenlelin.Tests.runtimeconfig.json"));
-            using var process = Process.Start(info);
-            process.StandardError.ReadToEndAsync();
-            process.StandardOutput.ReadToEnd();
-            process.WaitForExit();
-            return process.ExitCode;
+            return ProgramRunner.Run(info).ExitCode;
         }
 
         private static string Result(TempFolder temp, string file) => File.ReadAllText(Path.Combine(temp.Path, "Fenlelin", "FGCImport", file));

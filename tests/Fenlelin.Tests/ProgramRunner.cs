@@ -41,7 +41,12 @@ namespace Fenlelin.Tests
 
         public static (int ExitCode, string Output) Run(string program, IDictionary<string, string> environment, params string[] args)
         {
-            using var process = Process.Start(StartInfo(program, environment, args));
+            return Run(StartInfo(program, environment, args));
+        }
+
+        public static (int ExitCode, string Output) Run(ProcessStartInfo info)
+        {
+            using var process = Process.Start(info);
             var error = process.StandardError.ReadToEndAsync();
             string output = process.StandardOutput.ReadToEnd();
             process.WaitForExit();
