@@ -18,7 +18,7 @@ namespace Microsoft.Office.Interop.Access
 
     public enum AcSection { acDetail = 0, acHeader = 1, acFooter = 2, acPageHeader = 3, acPageFooter = 4 }
 
-    public enum AcImeMode { acImeModeNoControl = 0, acImeModeOn = 1, acImeModeOff = 2, acImeModeDisable = 3 }
+    public enum AcImeMode { acImeModeNoControl = 0, acImeModeOff = 2, acImeModeDisable = 3 }
 
     public class ApplicationClass
     {
@@ -66,7 +66,6 @@ namespace Microsoft.Office.Interop.Access
     /// <summary>The open forms.</summary>
     public class Forms : List<Form>
     {
-        public Form this[object index] => this[Convert.ToInt32(index)];
     }
 
     public interface _Form3
@@ -111,11 +110,7 @@ namespace Microsoft.Office.Interop.Access
     {
         private readonly Dictionary<AcSection, _Section> _sections = new Dictionary<AcSection, _Section>();
 
-        public _Section this[AcSection index]
-        {
-            get => _sections.TryGetValue(index, out var section) ? section : null;
-            set => _sections[index] = value;
-        }
+        public _Section this[AcSection index] => _sections.TryGetValue(index, out var section) ? section : null;
     }
 
     public interface _Section

@@ -24,18 +24,18 @@ namespace System.Data.OleDb
 
     public sealed class OleDbConnection : IDisposable
     {
+        private readonly string _connectionString;
+
         internal SqliteConnection Inner { get; private set; }
 
         public OleDbConnection(string connectionString)
         {
-            ConnectionString = connectionString;
+            _connectionString = connectionString;
         }
-
-        public string ConnectionString { get; }
 
         public void Open()
         {
-            var builder = new DbConnectionStringBuilder { ConnectionString = ConnectionString };
+            var builder = new DbConnectionStringBuilder { ConnectionString = _connectionString };
             var file = builder.TryGetValue("Data Source", out var value) ? value as string : null;
             if (!File.Exists(file))
             {
@@ -73,24 +73,23 @@ namespace System.Data.OleDb
             }
             else if (schema == OleDbSchemaGuid.Columns)
             {
-                table = NewTable("TABLE_CATALOG", "TABLE_SCHEMA", "TABLE_NAME", "COLUMN_NAME", "ORDINAL_POSITION", "COLUMN_DEFAULT", "IS_NULLABLE");
+                table = NewTable("TABLE_CATALOG", "TABLE_SCHEMA", "TABLE_NAME", "COLUMN_NAME", "COLUMN_DEFAULT", "IS_NULLABLE");
                 foreach (var (name, _, _) in MasterRows())
                 {
                     foreach (var column in TableInfo(name))
                     {
-                        table.Rows.Add(null, null, name, column.Name, column.Ordinal, column.Default, !column.NotNull);
+                        table.Rows.Add(null, null, name, column.Name, column.Default, !column.NotNull);
                     }
                 }
             }
             else if (schema == OleDbSchemaGuid.Primary_Keys)
             {
-                table = NewTable("TABLE_CATALOG", "TABLE_SCHEMA", "TABLE_NAME", "COLUMN_NAME", "ORDINAL");
+                table = NewTable("TABLE_CATALOG", "TABLE_SCHEMA", "TABLE_NAME", "COLUMN_NAME");
                 foreach (var (name, type, _) in MasterRows().Where(r => r.Type == "table"))
                 {
-                    var ordinal = 0;
                     foreach (var column in PrimaryKey(name))
                     {
-                        table.Rows.Add(null, null, name, column, ++ordinal);
+                        table.Rows.Add(null, null, name, column);
                     }
                 }
             }
@@ -165,10 +164,10 @@ namespace System.Data.OleDb
                 .Select(r => ((string)r[0], (string)r[1], r[2] as string)).ToList();
         }
 
-        private IEnumerable<(string Name, long Ordinal, object Default, bool NotNull, long KeyOrdinal)> TableInfo(string table)
+        private IEnumerable<(string Name, object Default, bool NotNull, long KeyOrdinal)> TableInfo(string table)
         {
-            return Query("SELECT name, cid, dflt_value, \"notnull\", pk FROM pragma_table_info(@name)", table)
-                .Select(r => ((string)r[0], (long)r[1] + 1, r[2], (long)r[3] != 0, (long)r[4])).ToList();
+            return Query("SELECT name, dflt_value, \"notnull\", pk FROM pragma_table_info(@name)", table)
+                .Select(r => ((string)r[0], r[1], (long)r[2] != 0, (long)r[3])).ToList();
         }
 
         /// <summary>The columns of the table's primary key, in key order.</summary>

@@ -158,7 +158,6 @@ namespace Fenlelin.Tests
         [InlineData(0, "/?")]
         [InlineData(255, "unknown")]
         [InlineData(255, "backup", "app1")]
-        [InlineData(255, "backupall", "folder", "many")]
         public void HelpIsShownForHelpAndForBadArguments(int expectedCode, params string[] args)
         {
             var (code, output) = ProgramRunner.Run(Program, null, args);

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using Fenlelin.ImportData;
@@ -118,11 +119,19 @@ CREATE VIEW Cust_omers AS SELECT Name FROM [Cust omers];";
         }
 
         [Fact]
-        public void KillProcessWithANameThatMatchesNothingEndsWell()
+        public void KillProcessEndsTheProcessesWhoseNameHoldsTheGivenPart()
         {
             using var temp = new TempFolder();
+            // A copy of sleep under a name of its own, short enough to be the whole process name.
+            string name = "slp" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            string program = Path.Combine(temp.Path, name);
+            File.Copy("/bin/sleep", program);
+            File.SetUnixFileMode(program, UnixFileMode.UserRead | UnixFileMode.UserExecute);
+            using var sleeping = Process.Start(program, "60");
 
-            Assert.Equal(0, Run(temp, "KillProcess", "NoProcessHasThisName" + Guid.NewGuid().ToString("N")));
+            Assert.Equal(0, Run(temp, "KillProcess", name.Substring(1)));
+
+            Assert.True(sleeping.WaitForExit(10000));
         }
     }
 }

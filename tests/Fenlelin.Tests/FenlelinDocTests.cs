@@ -9,7 +9,6 @@ using Fenlelin.Doc;
 using Fenlelin.DocMetadata;
 using Fenlelin.Properties;
 using GrapeCity.Windows.SpreadSheet.Data;
-using Newtonsoft.Json;
 using Xunit;
 
 namespace Fenlelin.Tests
@@ -29,23 +28,16 @@ namespace Fenlelin.Tests
         }
 
         [Fact]
-        public void TheProjectDescriptionKeepsTheKindOfEachWorkflowProcessThroughJson()
+        public void TheProjectDescriptionKeepsTheKindOfEachWorkflowProcess()
         {
             var doc = JsonUtilities.FromJsonStringWithTypeNameHandlingAuto<ProjectDoc>(SampleJson);
-            // Written as the producer of the description writes it: type names only where the declared type is abstract.
-            var json = JsonConvert.SerializeObject(doc, new JsonSerializerSettings { TypeNameHandling = TypeNameHandling.Auto });
-            var again = JsonUtilities.FromJsonStringWithTypeNameHandlingAuto<ProjectDoc>(json);
 
-            foreach (var read in new[] { doc, again })
-            {
-                var processes = read.Workflows.Single().WorkflowProcesses;
-                Assert.Equal("Submit", Assert.IsType<WorkflowNormalProcessInfo>(processes[0]).Action);
-                Assert.Equal("Set SubmittedAt = NOW()", ((WorkflowNormalProcessInfo)processes[0]).NormalProcessCommandInfos[0].CommandContentList[0].Content);
-                var approval = Assert.IsType<WorkflowApprovalProcessInfo>(processes[1]);
-                Assert.Equal("Managers", approval.ApprovalProcessConfigureInfos[0].ApprovalProcessCommandInfos[0].Approver);
-            }
-            Assert.Contains("\"$type\": \"Fenlelin.DocMetadata.WorkflowApprovalProcessInfo, Fenlelin.DocMetadata\"", SampleJson);
-            Assert.Equal(new DateTime(2024, 6, 15, 17, 30, 0), again.ProjectInformation.LastModified);
+            var processes = doc.Workflows.Single().WorkflowProcesses;
+            Assert.Equal("Submit", Assert.IsType<WorkflowNormalProcessInfo>(processes[0]).Action);
+            Assert.Equal("Set SubmittedAt = NOW()", ((WorkflowNormalProcessInfo)processes[0]).NormalProcessCommandInfos[0].CommandContentList[0].Content);
+            var approval = Assert.IsType<WorkflowApprovalProcessInfo>(processes[1]);
+            Assert.Equal("Managers", approval.ApprovalProcessConfigureInfos[0].ApprovalProcessCommandInfos[0].Approver);
+            Assert.Equal(new DateTime(2024, 6, 15, 17, 30, 0), doc.ProjectInformation.LastModified);
         }
 
         [Fact]

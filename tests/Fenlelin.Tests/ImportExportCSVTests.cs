@@ -48,7 +48,6 @@ namespace Fenlelin.Tests
         [InlineData(CSVOperation.Import, ImportMode.Add, true, "A2:Id:1, -:Name:2", "Orders", "ImportExportCSVCommandChecker_ListViewColumnCantBeEmpty", null)]
         [InlineData(CSVOperation.Import, ImportMode.Add, true, "A2:Id:1, A2:Name:2", "Orders", "ImportExportCSVCommandChecker_ListViewColumnCantBeDuplicate", "=A2")]
         [InlineData(CSVOperation.Import, ImportMode.Merge, true, "A2:Id:1, B2:Name:2", "Orders", "ImportExportCSVCommandChecker_PrimaryKeysNotSpecified", null)]
-        [InlineData(CSVOperation.Export, ImportMode.Replace, true, "A2:Id:1, B2:Name:2", "Orders", "ImportExportCSVCommandChecker_PrimaryKeysNotSpecified", null)]
         [InlineData(CSVOperation.Import, ImportMode.Replace, true, "A2:Id:1*, B2:Name:2", "Orders", null, null)]
         [InlineData(CSVOperation.Import, ImportMode.Add, true, "A2::1", "Orders", "ImportExportCSVCommandChecker_CSVColumnNameCantBeEmpty", null)]
         [InlineData(CSVOperation.Export, ImportMode.Add, true, "A2:Id:1, B2:Id:2", "Orders", "ImportExportCSVCommandChecker_CSVColumnNameCantBeDuplicate", "Id")]

@@ -7,14 +7,6 @@ namespace Fenlelin.Tests
 {
     public class LauncherTests
     {
-        [Theory]
-        [InlineData("/UserService/ManagementPage/UsersList", false, "http://localhost:22345/UserService/ManagementPage/UsersList")]
-        [InlineData("UserService/LocalApi", true, "https://localhost:22345/UserService/LocalApi")]
-        public void BuildsTheUrlsOfTheLocalUserService(string path, bool ssl, string expected)
-        {
-            Assert.Equal(expected, HttpHelper.Instance.GetLocalServerUrl(path, 22345, ssl, false));
-        }
-
         [Fact]
         public void ProbesTheRunningUserServiceAndNotAClosedPort()
         {

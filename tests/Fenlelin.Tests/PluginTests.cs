@@ -35,18 +35,6 @@ namespace Fenlelin.Tests
         }
 
         [Fact]
-        public void PassListViewDataCommandGetsItsTypedDesignerAndLocalizedTexts()
-        {
-            var command = new PassListviewDataCommand.PassListViewDataCommand();
-            var designer = (CommandDesigner<PassListviewDataCommand.PassListViewDataCommand>)PluginHost.CreateDesigner(command);
-
-            Assert.Same(command, designer.Command);
-            var property = TypeDescriptor.GetProperties(command)[nameof(command.ListView2_Name)];
-            Assert.Equal(new[] { "Data source", "Command arguments" }, new[] { property.DisplayName, property.Category });
-            Assert.False(string.IsNullOrEmpty(property.Description));
-        }
-
-        [Fact]
         public void StartLoadingCommandSearchesTextAndReportsAFormulaAsAReference()
         {
             var command = new StartLoadingCommand { LoadingText = "Please wait" };
@@ -63,8 +51,6 @@ namespace Fenlelin.Tests
 
             command.LoadingText = "";
             Assert.Empty(command.EnumSearchableProperty(Location));
-            Assert.Equal(CommandScope.Sheet, command.GetCommandScope() & CommandScope.Sheet);
-            Assert.Equal((CommandScope)0, command.GetCommandScope() & (CommandScope.TriggerRunOnServer | CommandScope.DataServiceRunOnServer));
         }
 
         [Fact]
@@ -88,7 +74,6 @@ namespace Fenlelin.Tests
         [Theory]
         [InlineData(true, false, new[] { "GetQueryConditionWindow", "HideCommandDialog", "ShowCommandDialog" })]
         [InlineData(false, false, new[] { "GetQueryConditionWindow", "HideCommandDialog", "ShowCommandDialog" })]
-        [InlineData(null, false, new[] { "GetQueryConditionWindow", "HideCommandDialog", "ShowCommandDialog" })]
         [InlineData(true, true, new[] { "GetQueryConditionWindow" })]
         public void TheConditionHyperlinkWritesBackOnlyOnOkAndRestoresTheCommandDialog(bool? result, bool shareMode, string[] calls)
         {

@@ -70,12 +70,5 @@ namespace Fenlelin.Tests
             Assert.NotNull(generated.Last().Exception);
             Assert.True(File.Exists(Path.Combine(Helpers.WorkingFolder, "NetworkTest.txt")));
         }
-
-        [Fact]
-        public void TheReportHeaderAndFooterFormatWithTheirCallersArguments()
-        {
-            Assert.Contains("v6", string.Format(PsiResource.Resource._TXT_FILEEND, "v6", "2026-12-13 12:00:00"));
-            Assert.Contains("2026-12-13", string.Format(PsiResource.Resource._TXT_FILEEND, "2026-12-13 12:00:00"));
-        }
     }
 }

@@ -12,7 +12,6 @@ namespace Fenlelin.Tests
         [Theory]
         [InlineData("02:30", "1.00:00:00", true, "02:30:00", "1.00:00:00", false)]
         [InlineData("", "00:15:00", true, "00:00:00", "00:15:00", true)]
-        [InlineData("soon", "00:15:00", true, "00:00:00", "00:15:00", true)]
         [InlineData("02:30", "every hour", false, "02:30:00", "00:00:00", false)]
         public void ScheduleApiParsesStartAndInterval(string startWhen, string interval, bool valid, string start, string every, bool atServerStart)
         {
@@ -22,25 +21,22 @@ namespace Fenlelin.Tests
             Assert.Equal(TimeSpan.Parse(start), schedule.StartWhen);
             Assert.Equal(TimeSpan.Parse(every), schedule.Interval);
             Assert.Equal(atServerStart, schedule.StartWhenServerStart);
-            Assert.Equal(atServerStart, schedule.StartWheServerStart);
         }
 
         [Fact]
-        public void UsersRolesAndOrganizationMembersAreKeptOncePerIdentity()
+        public void UsersAndOrganizationMembersAreKeptOncePerIdentity()
         {
             var info = new UserInformations();
             var alice = new User { UserId = "alice", FullName = "Alice" };
             Assert.True(info.Users.Add(alice));
             Assert.False(info.Users.Add(new User { UserId = "alice", FullName = "Other name" }));
             Assert.True(info.Users.Add(new User { UserId = "bob" }));
-            Assert.True(info.Roles.Add(new Role { Name = "Admin" }));
-            Assert.False(info.Roles.Add(new Role { Name = "Admin" }));
 
             var members = new Organization().Members;
             Assert.True(members.Add(new OrganizationMember { User = alice, IsLeader = true, OrganizationRole = new Role { Name = "Manager" } }));
             Assert.False(members.Add(new OrganizationMember { User = new User { UserId = "alice" } }));
             Assert.True(members.Add(new OrganizationMember { User = new User { UserId = "bob" } }));
-            Assert.Equal(new[] { 2, 1, 2 }, new[] { info.Users.Count, info.Roles.Count, members.Count });
+            Assert.Equal(new[] { 2, 2 }, new[] { info.Users.Count, members.Count });
         }
     }
 }

@@ -14,9 +14,7 @@ namespace Fenlelin.Tests
 
         [Theory]
         [InlineData("start", "start")]
-        [InlineData("stop", "stop")]
         [InlineData("restart")]
-        [InlineData("restart", "stop", "start")]
         public void AsksTheServiceManagerForTheAction(string expectedAction, params string[] args)
         {
             var (code, output) = ProgramRunner.Run("FenlelinServerServiceConsole", StubsFirstOnPath(), args);

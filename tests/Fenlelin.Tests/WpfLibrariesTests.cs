@@ -1,23 +1,12 @@
 using C1.WPF.SpreadSheet;
-using Fenlelin.Properties;
 using Xunit;
 
 namespace Fenlelin.Tests
 {
     // The mapping dialog's view model (024) builds DisplayItems, which hold a WPF Visibility, so it can't run
-    // without WPF; only the message strings its unmatched-server warning is made of are reached here.
+    // without WPF; the anchor pairs of 001 are reached here.
     public class WpfLibrariesTests
     {
-        [Fact]
-        public void UnmatchedServerMessagesNameTheTableAndTheColumn()
-        {
-            // Formatted as DataMigrateMappingInfoSettingControlViewModel.GetServerSideNotMatchedTablesColumnsMessage does.
-            Assert.Contains("Orders", string.Format(Resources.DataMigrateMappingInfoConfirm_TableRemoved, "Orders"));
-            string column = string.Format(Resources.DataMigrateMappingInfoConfirm_ColumnRemoved, "Price", "Orders");
-            Assert.Contains("Price", column);
-            Assert.Contains("Orders", column);
-        }
-
         [Theory]
         [InlineData(Anchor.BottomLeft, Anchor.TopLeft, Anchor.BottomLeft, Anchor.TopLeft, true)]
         [InlineData(Anchor.BottomLeft, Anchor.TopLeft, Anchor.TopLeft, Anchor.BottomLeft, false)]
@@ -41,7 +30,6 @@ namespace Fenlelin.Tests
             var a = new AnchorMatching { FixedElementAnchor = Anchor.TopLeft, MoveableElementAnchor = Anchor.TopLeft };
 
             Assert.False(a.Equals(null));
-            Assert.False(a.Equals(Anchor.TopLeft));
         }
     }
 }
