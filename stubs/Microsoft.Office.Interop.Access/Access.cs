@@ -105,12 +105,10 @@ namespace Microsoft.Office.Interop.Access
         }
     }
 
-    /// <summary>The sections of a form by their kind; a section the form doesn't have is null.</summary>
+    /// <summary>The sections of a form by their kind: the stand-in reads no form, so every section is missing (null).</summary>
     public class Sections
     {
-        private readonly Dictionary<AcSection, _Section> _sections = new Dictionary<AcSection, _Section>();
-
-        public _Section this[AcSection index] => _sections.TryGetValue(index, out var section) ? section : null;
+        public _Section this[AcSection index] => null;
     }
 
     public interface _Section

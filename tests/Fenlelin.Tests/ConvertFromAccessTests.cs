@@ -126,7 +126,6 @@ CREATE VIEW Cust_omers AS SELECT Name FROM [Cust omers];";
             string name = "slp" + Guid.NewGuid().ToString("N").Substring(0, 8);
             string program = Path.Combine(temp.Path, name);
             File.Copy("/bin/sleep", program);
-            File.SetUnixFileMode(program, UnixFileMode.UserRead | UnixFileMode.UserExecute);
             using var sleeping = Process.Start(program, "60");
 
             Assert.Equal(0, Run(temp, "KillProcess", name.Substring(1)));
