@@ -51,8 +51,16 @@ namespace Fenlelin.Tests
                 {
                     await Task.Delay(500);
                 }
-                Assert.NotEqual(first, Assert.Single(Children(worker)));
+                int second = Assert.Single(Children(worker));
+                Assert.NotEqual(first, second);
                 Assert.Equal(HttpStatusCode.OK, (await UserServiceTests.GetWhenUp(localApi)).StatusCode);
+
+                // A normal stop ends the user service before the service itself has ended.
+                using (var term = Process.Start("kill", "-TERM " + worker.Id)) { term.WaitForExit(); }
+                Assert.True(worker.WaitForExit(30000));
+                bool alive;
+                try { alive = File.ReadAllText($"/proc/{second}/stat").Split(") ")[1][0] != 'Z'; } catch (IOException) { alive = false; }
+                Assert.False(alive);
             }
             finally
             {

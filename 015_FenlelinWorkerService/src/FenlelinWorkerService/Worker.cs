@@ -26,6 +26,7 @@ namespace FenlelinWorkerService
 
         public override async Task StopAsync(CancellationToken cancellationToken)
         {
+            _server.Stop();
             await base.StopAsync(cancellationToken);
         }
 
@@ -84,7 +85,13 @@ namespace FenlelinWorkerService
             // stopped.
             while (!stoppingToken.IsCancellationRequested)
             {
-                await Task.Delay(200, stoppingToken);
+                try
+                {
+                    await Task.Delay(200, stoppingToken);
+                }
+                catch (OperationCanceledException)
+                {
+                }
             }
             _logger.LogInformation("FenlelinServerWindowsService is stoped: {time}", DateTimeOffset.Now);
             
