@@ -128,12 +128,12 @@ namespace FenlelinBackupRestore
 
         static int Restore(string appName, string backupFile, string appFolder)
         {
+            // Unzip to temp folder first
+            var tempFolderForUpzip = Path.Combine(CommonUtilities.SystemConfigDef.TempLogFilePath, Guid.NewGuid().ToString());
             try
             {
                 var appPath = Path.Combine(appFolder, appName);
 
-                // Unzip to temp folder first
-                var tempFolderForUpzip = Path.Combine(CommonUtilities.SystemConfigDef.TempLogFilePath, Guid.NewGuid().ToString());
                 // ExtractToDirectory throws if the archive is missing or unreadable; that
                 // exception reaches the catch below and yields -1.
                 ZipFile.ExtractToDirectory(backupFile, tempFolderForUpzip);
@@ -156,8 +156,7 @@ namespace FenlelinBackupRestore
                     {
                         // Returning 98 stops the restore before anything is copied into the
                         // application folder, so the caller must handle this authentication mode
-                        // separately; the extracted temp folder is also left in place on this
-                        // path.
+                        // separately.
                         return 98;
                     }
                 }
@@ -172,6 +171,11 @@ namespace FenlelinBackupRestore
                 CommonUtilities.TraceHelper.TraceException(ex);
                 Console.WriteLine(ex.Message);
                 return -1;
+            }
+            finally
+            {
+                // The extracted copy is deleted on every exit path, as in Backup.
+                Fenlelin.Common.FileUtilities.DeleteFolder(tempFolderForUpzip);
             }
         }
 

@@ -40,12 +40,15 @@ namespace FenlelinServerServiceConsole
                 switch (argStr)
                 {
                     case START:
-                        // Start is only issued from Stopped or Paused; a service already running
-                        // or in a pending state is left as is and still returns 0.
+                        // A stopped service is started and a paused one continued; a service
+                        // already running or in a pending state is left as is and still returns 0.
                         if (serviceController.Status == System.ServiceProcess.ServiceControllerStatus.Stopped ||
                             serviceController.Status == System.ServiceProcess.ServiceControllerStatus.Paused)
                         {
-                            serviceController.Start();
+                            if (serviceController.Status == System.ServiceProcess.ServiceControllerStatus.Paused)
+                                serviceController.Continue();
+                            else
+                                serviceController.Start();
                             // WaitForStatus without a timeout blocks until the state is reached,
                             // so a hung service hangs this tool.
                             serviceController.WaitForStatus(System.ServiceProcess.ServiceControllerStatus.Running);
@@ -62,14 +65,17 @@ namespace FenlelinServerServiceConsole
                         break;
 
                     case RESTART:
-                        // Restart starts a stopped or paused service instead of failing; any
-                        // pending state (starting, stopping) is left alone.
+                        // Restart starts a stopped service and continues a paused one instead of
+                        // failing; any pending state (starting, stopping) is left alone.
                         if (serviceController.Status != System.ServiceProcess.ServiceControllerStatus.Running)
                         {
                             if (serviceController.Status == System.ServiceProcess.ServiceControllerStatus.Paused ||
                                 serviceController.Status == System.ServiceProcess.ServiceControllerStatus.Stopped)
                             {
-                                serviceController.Start();
+                                if (serviceController.Status == System.ServiceProcess.ServiceControllerStatus.Paused)
+                                    serviceController.Continue();
+                                else
+                                    serviceController.Start();
                                 serviceController.WaitForStatus(System.ServiceProcess.ServiceControllerStatus.Running);
                             }
                         }
