@@ -57,7 +57,12 @@ namespace Fenlelin.Psi
         System.IO.File.Delete(path);
       }
 
-      ViewModel.SaveReport(path);
+      // A failed save has already shown its error, so no success message follows it.
+      if (!ViewModel.SaveReport(path))
+      {
+        ViewModel.CloseButtonEnable = true;
+        return;
+      }
 
       // Only the file name is shown in the message, taken after the last backslash.
       string[] names = path.Split(new char[] { '\\' });
