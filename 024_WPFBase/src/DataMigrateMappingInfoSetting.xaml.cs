@@ -323,7 +323,7 @@ namespace WPFBase
         public string GetServerSideNotMatchedTablesColumnsMessage()
         {
             List<string> messages = new List<string>();
-            foreach (var tableDefine in ServerSideTableDefine)
+            foreach (var tableDefine in ServerSideTableDefine ?? Enumerable.Empty<TableDefine>())
             {
                 var vm = ItemsList.FirstOrDefault(item => item.Dest?.Name == tableDefine.TableName);
                 if (vm == null)

@@ -116,6 +116,8 @@ namespace Fenlelin.Tests
             model.ListViewName = "Orders";
             Assert.Equal(new[] { "=A2:OrderID:1", "=C2:Customer.Name:2" }, model.ColumnsList.Select(c => $"{c.Value}:{c.CSVColumnName}:{c.CSVColumnIndex}"));
             Assert.Same(model.ColumnsList[0], model.SelectedColumn);
+            model.ListViewName = "Missing";
+            Assert.Empty(model.ColumnsList);
 
             model.CommandScope = CommandScope.TriggerRunOnServer;
             Assert.Equal(new[] { "OrderTable" }, model.ListViewNamesList);
@@ -123,6 +125,8 @@ namespace Fenlelin.Tests
             Assert.Equal(new[] { "ID:ID:1", "Amount:Amount:2" }, model.ColumnsList.Select(c => $"{c.Value}:{c.CSVColumnName}:{c.CSVColumnIndex}"));
             Assert.Equal(Resource.ListViewColumnsEditor_ImportHeaderRow, model.ImportExportHeaderRowContent);
             Assert.Equal(Resource.ImportExportCSVCommand_TableName, model.OperationObject);
+            model.ListViewName = null;
+            Assert.Empty(model.ColumnsList);
         }
 
         [Fact]

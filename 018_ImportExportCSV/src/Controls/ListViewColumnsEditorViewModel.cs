@@ -357,7 +357,7 @@ namespace ImportExportCSV.Controls
             if (IsServerSite)
             {
                 //获取数据表格中的列名和索引刷新到列表中
-                var columnsList = Context.EnumAllTableInfos().FirstOrDefault(item => item.TableName == ListViewName).Columns;
+                var columnsList = Context.EnumAllTableInfos().FirstOrDefault(item => item.TableName == ListViewName)?.Columns ?? Enumerable.Empty<ITableColumnInfo>();
 
                 // CSV indices are 1-based: three table columns get indices 1, 2 and 3.
                 int csvColumnIndex = 1;
@@ -377,7 +377,7 @@ namespace ImportExportCSV.Controls
             else
             {
                 //获取当前选中的“列表格”中所有已绑定数据列的模板单元格
-                var columnsList = Context.EnumAllListViewInfos(Context.PageName).FirstOrDefault(item => item.ListViewName == ListViewName).EnumAllTemplateCells().Where(item => item.BindingInfo != null);
+                var columnsList = Context.EnumAllListViewInfos(Context.PageName).FirstOrDefault(item => item.ListViewName == ListViewName)?.EnumAllTemplateCells().Where(item => item.BindingInfo != null) ?? Enumerable.Empty<ITemplateCellInfo>();
 
                 int csvColumnIndex = 1;
 
