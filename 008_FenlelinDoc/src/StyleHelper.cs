@@ -65,13 +65,13 @@ namespace Fenlelin.Doc
 
             if (withThinline)
             {
-                // Separator rows are counted from sheet row 0 and column 0, not from row and
-                // column, e.g. rowCount 12 draws under rows 5 and 10.
+                // Separator rows are counted from row and drawn from column, e.g. rowCount 12
+                // draws under rows row + 5 and row + 10.
                 for (int i = 5; i < rowCount ; i+= 5)
                 {
-                    if (worksheet.RowCount >i)
+                    if (worksheet.RowCount > row + i)
                     {
-                        worksheet[i, 0, i, columnCount - 1].BorderBottom = new BorderLine(Color.FromRgb(54, 82, 160).ToString(), BorderLineStyle.Thin); //5行用一个细线区分
+                        worksheet[row + i, column, row + i, column + columnCount - 1].BorderBottom = new BorderLine(Color.FromRgb(54, 82, 160).ToString(), BorderLineStyle.Thin); //5行用一个细线区分
                     }                  
                 }
             }

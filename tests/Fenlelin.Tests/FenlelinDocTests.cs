@@ -15,7 +15,8 @@ namespace Fenlelin.Tests
 {
     // The section generators colour their tables with System.Windows.Media.Color and FenlelinDoc's Main starts a
     // WPF Application, so the whole run (GenerateExcel) can't happen without WPF. What runs here: the project
-    // description (009), the numbering and naming of the section sheets, and the cover, written to XLSX.
+    // description (009), the page and workflow area data, the numbering and naming of the section sheets, and
+    // the cover, written to XLSX.
     public class FenlelinDocTests
     {
         private static string SampleJson => File.ReadAllText(Path.Combine(ProgramRunner.RepoRoot, "008_FenlelinDoc", "examples", "SampleProject.json"));
@@ -38,6 +39,27 @@ namespace Fenlelin.Tests
             var approval = Assert.IsType<WorkflowApprovalProcessInfo>(processes[1]);
             Assert.Equal("Managers", approval.ApprovalProcessConfigureInfos[0].ApprovalProcessCommandInfos[0].Approver);
             Assert.Equal(new DateTime(2024, 6, 15, 17, 30, 0), doc.ProjectInformation.LastModified);
+        }
+
+        private static object Member(object target, string name) => target.GetType().GetProperty(name)?.GetValue(target) ?? target.GetType().GetField(name)?.GetValue(target);
+
+        [Fact]
+        public void ThePageAndWorkflowAreasFollowTheirSettings()
+        {
+            var doc = JsonUtilities.FromJsonStringWithTypeNameHandlingAuto<ProjectDoc>(SampleJson);
+            var templates = typeof(Program).Assembly;
+            doc.PageDetailInfos[0].ListViewInfoList[0].ShowRowHeader = false;
+            var pages = templates.GetType("Fenlelin.Doc.TemplateGenerator.PageInfoTemplate").GetMethod("CreatePageInfoTemplateData", BindingFlags.NonPublic | BindingFlags.Static, new[] { doc.PageDetailInfos.GetType(), typeof(Fenlelin.Doc.Worksheets.PageType) })
+                .Invoke(null, new object[] { doc.PageDetailInfos, Fenlelin.Doc.Worksheets.PageType.Normal });
+            var listViewArea = ((IEnumerable<object>)Member(((IEnumerable<object>)Member(pages, "Pages")).Single(), "AreaDatas")).First(area => (string)Member(area, "AreaName") == Resources.DefaultListViewName);
+            Assert.Contains((List<List<object>>)Member(listViewArea, "Datas"), row => (string)row[0] == Resources.ListViewAppearnceSettingControl_ColumnHeaderRowCount && Equals(row[1], 1));
+
+            // A notification without a command, and an empty entry last: each keeps a group of its own.
+            var workflow = doc.Workflows.Single();
+            workflow.WorkflowNotifications[0].NotificationCommand = null;
+            workflow.WorkflowNotifications.Add(null);
+            var commands = Member(templates.GetType("Fenlelin.Doc.TemplateGenerator.WorkflowInfoTemplate").GetMethod("CreateWorkflowTemplateData").Invoke(null, new object[] { workflow }), "NotificationCommandData");
+            Assert.Null(Member(Member(commands, "NextGroup"), "NextGroup"));
         }
 
         [Fact]

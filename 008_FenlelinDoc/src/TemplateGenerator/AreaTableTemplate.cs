@@ -163,13 +163,13 @@ namespace Fenlelin.Doc.TemplateGenerator
                 return result;
             }
 
+            int index = 0;
             foreach (var item in items)
             {
                 addAreaItem(data, item);
-                // Compares against the last item with Equals, so if an earlier item equals the
-                // last one, no new group is started after that earlier item and the following
-                // items are added to the same group.
-                if (!items.Last().Equals(item))
+                // Every item but the last is followed by a new group, counted by position so
+                // that equal or null items each keep a group of their own.
+                if (++index < items.Count)
                 {
                     AreaTableTemplateData nextGroup = new AreaTableTemplateData("");
                     data.NextGroup = nextGroup;

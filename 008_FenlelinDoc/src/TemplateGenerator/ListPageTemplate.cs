@@ -65,9 +65,9 @@ namespace Fenlelin.Doc.TemplateGenerator
                 }
             }
 
-            // With groups, numbering follows groups, not rows: row 1 gets 1, and the first Count-1
-            // group starts get 2, 3 and so on, so the last start is never numbered and a first
-            // group that starts at row 1 overwrites the 1 with 2.
+            // With groups, numbering follows groups, not rows: each entry of GroupLineIndexs is
+            // the row just past a group, so the first group (row 1) gets 1, the rows after the
+            // first Count-1 groups get 2, 3 and so on, and the last entry, past the data, none.
             if (data.GroupLineIndexs.Count > 0)
             {
                 workSheet.SetValue(1, 0, 1);

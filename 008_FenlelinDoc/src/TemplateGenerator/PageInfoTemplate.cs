@@ -211,10 +211,9 @@ namespace Fenlelin.Doc.TemplateGenerator
                     area.AddPropertyValueData(Resources.View_DataBinding_PageDataSource, listviewInfo.DataSource);
                     area.AddPropertyValueData(Resources.DetailWindowSettings_Title, listviewInfo.DetailedTable);
                     area.AddPropertyValueData(Resources.ListViewAppearnceSettingControl_ColumnHeader, listviewInfo.ShowColumnHeader);
-                    if (listviewInfo.ShowRowHeader)
+                    if (listviewInfo.ShowColumnHeader)
                     {
                         // The cast to int? gives both branches of the conditional a common type.
-                        // When column headers are hidden, the row count shows as empty.
                         area.AddPropertyValueData(Resources.ListViewAppearnceSettingControl_ColumnHeaderRowCount.RemoveEndColon(), listviewInfo.ShowColumnHeader ? listviewInfo.ColumnHeaderRowCount : (int?)null);
                     }
                     area.AddPropertyValueData(Resources.ListViewAppearnceSettingControl_RowHeader, listviewInfo.ShowRowHeader);

@@ -194,7 +194,7 @@ namespace Fenlelin.Doc.TemplateGenerator
                         Resources.DisableCommand,
                         new AreaColumnHeaderCellData(DocResource.CommandContents, 2, AreaColumnHeaderCellDataType.Value),
                         new AreaColumnHeaderCellData(Resources.WorkflowCommandEditor_Commnets, 6, AreaColumnHeaderCellDataType.Value));
-                    workflowNotification?.NotificationCommand.CommandContentList.ForEach(command =>
+                    workflowNotification?.NotificationCommand?.CommandContentList.ForEach(command =>
                     {
                         data.AddData(StyleHelper.GetResource(command.IsDisable, treatFalseAsNull: true), command.Content, command.Comment);
                     });
