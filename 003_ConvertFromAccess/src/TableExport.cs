@@ -47,9 +47,9 @@ namespace ConvertFromAccess
         /// </summary>
         private void SetTableColumnFromDatatable()
         {
-            var schemaCommand = new OleDbCommand {Connection = Connection};
+            using var schemaCommand = new OleDbCommand {Connection = Connection};
             schemaCommand.CommandText = $"SELECT * FROM [{OriginalTableName}] WHERE FALSE";
-            var schemaReader = schemaCommand.ExecuteReader(CommandBehavior.KeyInfo | CommandBehavior.SchemaOnly);
+            using var schemaReader = schemaCommand.ExecuteReader(CommandBehavior.KeyInfo | CommandBehavior.SchemaOnly);
             var schemaDt = schemaReader.GetSchemaTable();
             foreach (DataRow r in schemaDt.Rows)
                 if (r["IsAutoIncrement"] != null)
@@ -104,11 +104,11 @@ namespace ConvertFromAccess
 
         public void ReadData()
         {
-            var dataCommand = new OleDbCommand {Connection = Connection};
+            using var dataCommand = new OleDbCommand {Connection = Connection};
             // This selects the original column names, bracketed. The values in each row keep the
             // same order as ColumnNames, and so the same order as Table.Columns.
             dataCommand.CommandText = $"SELECT {string.Join(",", ColumnNames.Select(c => "[" + c + "]"))} FROM [{OriginalTableName}] WHERE TRUE";
-            var reader = dataCommand.ExecuteReader();
+            using var reader = dataCommand.ExecuteReader();
             while (reader.Read())
             {
                 var row = new Fenlelin.ImportData.Table.Row();

@@ -198,8 +198,10 @@ namespace System.Data.OleDb
         }
     }
 
-    public sealed class OleDbCommand
+    public sealed class OleDbCommand : IDisposable
     {
+        private SqliteCommand _command;
+
         public OleDbConnection Connection { get; set; }
 
         public string CommandText { get; set; }
@@ -211,13 +213,18 @@ namespace System.Data.OleDb
 
         public OleDbDataReader ExecuteReader(CommandBehavior behavior)
         {
-            var command = Connection.Inner.CreateCommand();
-            command.CommandText = CommandText;
-            return new OleDbDataReader(command.ExecuteReader(behavior));
+            _command = Connection.Inner.CreateCommand();
+            _command.CommandText = CommandText;
+            return new OleDbDataReader(_command.ExecuteReader(behavior));
+        }
+
+        public void Dispose()
+        {
+            _command?.Dispose();
         }
     }
 
-    public sealed class OleDbDataReader
+    public sealed class OleDbDataReader : IDisposable
     {
         private readonly SqliteDataReader _reader;
 
@@ -236,6 +243,11 @@ namespace System.Data.OleDb
         public DataTable GetSchemaTable()
         {
             return _reader.GetSchemaTable();
+        }
+
+        public void Dispose()
+        {
+            _reader.Dispose();
         }
     }
 }

@@ -328,10 +328,10 @@ namespace ConvertFromAccess.Page
 
                 // On a template page, a bound cell is driven by TemplateSource instead of
                 // DataSource and has no name. The name is made unique against the sources of the
-                // cells already on the page.
+                // cells built so far for this page.
                 if (ControlsProvider.IsTemplatePage && cell.DataSource != null)
                 {
-                    cell.TemplateSource = GetUniqueValidColumnName(cell.DataSource, this.Page.Cells.Select(c => c.TemplateSource).ToList());
+                    cell.TemplateSource = GetUniqueValidColumnName(cell.DataSource, result.Select(c => c.TemplateSource).ToList());
                     cell.DataSource = null;
                     cell.CellName = null;
                 }
@@ -703,6 +703,9 @@ namespace ConvertFromAccess.Page
         private BindingInfo GetDataSourceFromAccessControl(object control, Form form)
         {
             var controlSource = ExportHelper.GetPropertyValue(control, "ControlSource") as string;
+            // A control without a control source, such as a label or a button, stays unbound.
+            if (string.IsNullOrEmpty(controlSource))
+                return null;
             return GetDataSource(form.RecordSource, controlSource);
         }
 
