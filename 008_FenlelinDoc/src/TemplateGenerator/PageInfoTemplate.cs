@@ -213,8 +213,7 @@ namespace Fenlelin.Doc.TemplateGenerator
                     area.AddPropertyValueData(Resources.ListViewAppearnceSettingControl_ColumnHeader, listviewInfo.ShowColumnHeader);
                     if (listviewInfo.ShowColumnHeader)
                     {
-                        // The cast to int? gives both branches of the conditional a common type.
-                        area.AddPropertyValueData(Resources.ListViewAppearnceSettingControl_ColumnHeaderRowCount.RemoveEndColon(), listviewInfo.ShowColumnHeader ? listviewInfo.ColumnHeaderRowCount : (int?)null);
+                        area.AddPropertyValueData(Resources.ListViewAppearnceSettingControl_ColumnHeaderRowCount.RemoveEndColon(), listviewInfo.ColumnHeaderRowCount);
                     }
                     area.AddPropertyValueData(Resources.ListViewAppearnceSettingControl_RowHeader, listviewInfo.ShowRowHeader);
                     area.AddPropertyValueData(Resources.ListViewAppearnceSettingControl_CheckBoxInRowHeader, listviewInfo.IsRowChecked);
