@@ -69,7 +69,7 @@ namespace FenlelinBackupRestore
 
         private static int BackupAll(string[] args)
         {
-            var backupFile = args[1];
+            var backupFolder = args[1];
             // int.Parse throws on non-numeric input, which Main catches, showing help and
             // returning -1.
             int maxBackupCount = int.Parse(args[2]);
@@ -82,12 +82,12 @@ namespace FenlelinBackupRestore
 
             // Every subfolder counts as an application; Backup skips folders without a Port file
             // and returns -1 for them.
-            var appsFolder = Directory.GetDirectories(appFolder);
-            foreach (var eachFolder in appsFolder)
+            var appDirectories = Directory.GetDirectories(appFolder);
+            foreach (var eachFolder in appDirectories)
             {
                 var appName = Path.GetFileName(eachFolder);
 
-                var appBackupFolder = Path.Combine(backupFile, appName);
+                var appBackupFolder = Path.Combine(backupFolder, appName);
 
                 // Each backup is named by the local time to the second, for example
                 // 24-03-05-14-30-07.fdbak, so two runs within the same second map to the same
