@@ -12,7 +12,7 @@ namespace Fenlelin
     public const string UpdateString = "";
     public const string AssemblyCopyright = "Copyright © 2014-2020 GrapeCity inc.";
     public const string AssemblyCopyrightDisplay = "Copyright © 2014-2020 GrapeCity inc. All rights reserved.";
-    public static readonly Version Version = new Version("6.0.102.0");
+    public static readonly Version Version = new Version(VersionString);
     public static readonly string MainVersionString = "v" + FenlelinVersion.Version.Major;
     public static readonly int LicenseVersionNumber = 7779;
     /// <summary>
