@@ -73,8 +73,8 @@ namespace GrapeCity.Fenlelin.SecurityProvider
 
         public override bool Equals(object obj)
         {
-            var org = obj as OrganizationMember;
-            return Equals(User, org?.User);
+            var member = obj as OrganizationMember;
+            return Equals(User, member?.User);
         }
     }
 
