@@ -22,7 +22,7 @@ namespace GrapeCity.Fenlelin.CellTypes
 
         /// <summary>
         /// Calls that pass only tableName and columns match both of these overloads, so the call is
-        /// ambiguous. Name or cast the fourth argument to pick one.
+        /// ambiguous. Name or cast the third argument to pick one.
         /// </summary>
         List<Dictionary<string, object>> GetTableDataForPreview(string tableName, List<string> columns, Dictionary<string, object> queryInfo = null, bool distinct = false);
         List<Dictionary<string, object>> GetTableDataForPreview(string tableName, List<string> columns, object queryCondition = null, bool distinct = false);
