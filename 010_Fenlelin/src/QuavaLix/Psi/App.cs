@@ -1,7 +1,7 @@
 using CommonUtilities;
 using System;
 
-namespace Quavalix.Psi
+namespace QuavaLix.Psi
 {
   /// <summary>
   /// App 的摘要说明
