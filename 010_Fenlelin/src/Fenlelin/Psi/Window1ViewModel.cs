@@ -176,11 +176,11 @@ namespace Fenlelin.Psi
             // Clears the working folder so output from an earlier run does not end up in this
             // run's archive. If the delete fails, the error is ignored and generation still
             // starts.
-            if (Directory.Exists(QuavaLix.Psi.Core.Helpers.WorkingFolder))
+            if (Directory.Exists(Helpers.WorkingFolder))
             {
                 try
                 {
-                    Directory.Delete(QuavaLix.Psi.Core.Helpers.WorkingFolder, true);
+                    Directory.Delete(Helpers.WorkingFolder, true);
                 }
                 catch { }
             }
@@ -249,7 +249,7 @@ namespace Fenlelin.Psi
             {
                 this.Cursor = Cursors.Wait;
                 // false overwrites any GeneralInformation.txt already in the folder.
-                using (StreamWriter sw = new StreamWriter(Path.Combine(QuavaLix.Psi.Core.Helpers.WorkingFolder, "GeneralInformation.txt"), false))
+                using (StreamWriter sw = new StreamWriter(Path.Combine(Helpers.WorkingFolder, "GeneralInformation.txt"), false))
                 {
                     sw.Write(this.TxtInfoText);
                     if (this.m_HasModified)
@@ -264,11 +264,11 @@ namespace Fenlelin.Psi
                     File.Delete(location);
                 }
 
-                QuavaLix.Psi.Core.Helpers.ZipFolder(location, QuavaLix.Psi.Core.Helpers.WorkingFolder);
+                Helpers.ZipFolder(location, Helpers.WorkingFolder);
 
                 // From here on, SaveReport fails at the StreamWriter until the working folder
                 // exists again.
-                Directory.Delete(QuavaLix.Psi.Core.Helpers.WorkingFolder, true);
+                Directory.Delete(Helpers.WorkingFolder, true);
                 this.Cursor = Cursors.Arrow;
 
                 return true;

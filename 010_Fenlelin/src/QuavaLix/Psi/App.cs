@@ -1,4 +1,5 @@
 using CommonUtilities;
+using QuavaLix.Psi.Core;
 using System;
 
 namespace QuavaLix.Psi
@@ -23,16 +24,16 @@ namespace QuavaLix.Psi
 
         // Arguments are a network test URL ("NA" in any case clears it), then an email address,
         // then the output folder. Later ones apply only if the earlier ones are given.
-        QuavaLix.Psi.Core.RunningOption.TestNetworkUrl = Args[0].ToUpper() == "NA" ? string.Empty : Args[0];
+        RunningOption.TestNetworkUrl = Args[0].ToUpper() == "NA" ? string.Empty : Args[0];
 
         if (Args.Length > 1)
         {
-          QuavaLix.Psi.Core.RunningOption.EmailAddress = Args[1];
+          RunningOption.EmailAddress = Args[1];
         }
 
         if (Args.Length > 2)
         {
-          QuavaLix.Psi.Core.RunningOption.DesktopDirectory = Args[2];
+          RunningOption.DesktopDirectory = Args[2];
         }
       }
 
