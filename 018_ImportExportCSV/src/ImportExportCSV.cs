@@ -56,21 +56,21 @@ namespace ImportExportCSV
                     {
                         // Only formula-referencing values are reported, so plain text delimiters
                         // and columns are skipped.
-                        if(columnInfo.ListViewColumnCell is IFormulaReferObject formula)
+                        if(columnInfo.ListViewColumnCell is IFormulaReferObject)
                         {
                             yield return new LocatedObject<object>(columnInfo.ListViewColumnCell, location.AppendProperty(Resource.ImportExportCSVCommand_Columns));
                         }
                     }
                 }
-                if (ImportExportInfo.ColumnDelimiter is IFormulaReferObject columnDelimiter)
+                if (ImportExportInfo.ColumnDelimiter is IFormulaReferObject)
                 {
                     yield return new LocatedObject<object>(ImportExportInfo.ColumnDelimiter, location.AppendProperty(Resource.ColumnDelimiterSelect));
                 }
-                if (ImportExportInfo.LineDelimiter is IFormulaReferObject lineDelimiter)
+                if (ImportExportInfo.LineDelimiter is IFormulaReferObject)
                 {
                     yield return new LocatedObject<object>(ImportExportInfo.LineDelimiter, location.AppendProperty(Resource.LineDelimiterSelect));
                 }
-                if (ImportExportInfo.EncodingType is IFormulaReferObject encodingType)
+                if (ImportExportInfo.EncodingType is IFormulaReferObject)
                 {
                     yield return new LocatedObject<object>(ImportExportInfo.EncodingType, location.AppendProperty(Resource.EncodingTypeSelect));
                 }

@@ -70,7 +70,7 @@ namespace ImportExportCSV
                     yield return new FenlelinErrorInfo
                     {
                         ErrorType = FenlelinErrorType.Warning,
-                        Message = $"{string.Format(Resource.ImportExportCSVCommandChecker_ColumnInvalid, item.ListViewColumnCell.ToString())}"
+                        Message = string.Format(Resource.ImportExportCSVCommandChecker_ColumnInvalid, item.ListViewColumnCell.ToString())
                     };
                 }
             }
