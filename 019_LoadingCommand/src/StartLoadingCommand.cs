@@ -22,13 +22,13 @@ namespace LoadingCommand
         [ColorProperty]
         public object LoadingTextColor { get; set; } = "Background 1 0";
 
-        public IEnumerable<GrapeCity.Fenlelin.Plugin.FindResultItem> EnumSearchableProperty(GrapeCity.Fenlelin.Plugin.LocationIndicator location)
+        public IEnumerable<FindResultItem> EnumSearchableProperty(LocationIndicator location)
         {
             // Only literal text is searchable: null, empty strings and formula objects are
             // skipped, since formulas are reported through GetFormulaReferObjects instead.
-            if (this.LoadingText != null && !(this.LoadingText is GrapeCity.Fenlelin.Plugin.IFormulaReferObject) && !object.Equals(this.LoadingText, ""))
+            if (this.LoadingText != null && !(this.LoadingText is IFormulaReferObject) && !object.Equals(this.LoadingText, ""))
             {
-                yield return new GrapeCity.Fenlelin.Plugin.FindResultItem()
+                yield return new FindResultItem()
                 {
                     Location = location.AppendProperty(LoadingCommand.Properties.Resources.StartLoadingCommand_LoadingText),
                     Value = this.LoadingText.ToString()
@@ -36,13 +36,13 @@ namespace LoadingCommand
             }
         }
 
-        public IEnumerable<GrapeCity.Fenlelin.Plugin.LocatedObject<object>> GetFormulaReferObjects(GrapeCity.Fenlelin.Plugin.LocationIndicator location)
+        public IEnumerable<LocatedObject<object>> GetFormulaReferObjects(LocationIndicator location)
         {
             // Plain text has no references, so only a formula value is reported to the designer,
             // at the same property location used for search results.
-            if (this.LoadingText is GrapeCity.Fenlelin.Plugin.IFormulaReferObject)
+            if (this.LoadingText is IFormulaReferObject)
             {
-                yield return new GrapeCity.Fenlelin.Plugin.LocatedObject<object>(this.LoadingText, location.AppendProperty(LoadingCommand.Properties.Resources.StartLoadingCommand_LoadingText));
+                yield return new LocatedObject<object>(this.LoadingText, location.AppendProperty(LoadingCommand.Properties.Resources.StartLoadingCommand_LoadingText));
             }
         }
 
