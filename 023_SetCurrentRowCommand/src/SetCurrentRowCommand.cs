@@ -57,9 +57,9 @@ namespace SetCurrentRowCommand
             // The condition is stored as a plain object. Each reference method forwards only when
             // the stored value implements the matching interface. A null or other value yields
             // nothing, and renames do nothing.
-            if (CurrentRowInfo is IReferenceFormula copyableCurrentRowCondition)
+            if (CurrentRowInfo is IReferenceFormula formulaCurrentRowCondition)
             {
-                foreach (var o in copyableCurrentRowCondition.GetFormulaReferObjects(location))
+                foreach (var o in formulaCurrentRowCondition.GetFormulaReferObjects(location))
                 {
                     yield return o;
                 }
@@ -133,7 +133,7 @@ namespace SetCurrentRowCommand
             // Restore the value and the command dialog in Closed, not after ShowDialog, so they
             // run however the window is closed. Only a DialogResult of true writes the edited
             // condition back. False or null keeps the old value.
-            window.Closed += (s, e2) =>
+            window.Closed += (s, e) =>
             {
                 if (window.DialogResult == true)
                 {
