@@ -135,11 +135,11 @@ namespace WPFBase
                             ServerSide = item.Dest?.Name,
                         },
                         ColumnList = item.SubItems
-                            .Where(item => item.Dest?.Name != DataMigrateMappingInfoHelper.NewOptionGuid)
-                            .Select(item => new MappingItemInfo
+                            .Where(sub => sub.Dest?.Name != DataMigrateMappingInfoHelper.NewOptionGuid)
+                            .Select(sub => new MappingItemInfo
                             {
-                                DesignerSide = item.Source?.Name,
-                                ServerSide = item.Dest?.Name,
+                                DesignerSide = sub.Source?.Name,
+                                ServerSide = sub.Dest?.Name,
                             }).ToList()
                     });
                 }
@@ -266,7 +266,7 @@ namespace WPFBase
 
                 // Groups that hold any sub item whose warning is not Normal start expanded, so
                 // problems are visible without opening them.
-                if (item.SubItems.Any((item) => item.WarningType != WarningTipType.Normal))
+                if (item.SubItems.Any((sub) => sub.WarningType != WarningTipType.Normal))
                 {
                     item.IsExpanded = true;
                 }
