@@ -102,7 +102,7 @@ namespace Fenlelin.Doc
                 // Chapter sheets are added first and the title sheet is inserted at position 0
                 // afterwards, because the title sheet is built from the same chapter list after
                 // the chapter sheets are built.
-                var spread = BuildDefaultWookBook();
+                var spread = BuildDefaultWorkbook();
 
                 BuildChapterSheets(spread, chapters);
 
@@ -110,7 +110,7 @@ namespace Fenlelin.Doc
                 spread.Sheets.Insert(0, titleSheet);
                 spread.ActiveSheet = titleSheet;
 
-                ExportWookBook(excelFile, spread);
+                ExportWorkbook(excelFile, spread);
             }
             finally
             {
@@ -123,9 +123,9 @@ namespace Fenlelin.Doc
         /// </summary>
         public static void GenerateTitleSheetToExcel(string excelFile, ProjectDoc projectDoc, List<Chapter> chapters)
         {
-            var spread = BuildDefaultWookBook();
+            var spread = BuildDefaultWorkbook();
             spread.Sheets.Add(new TitleSheetGenerator(projectDoc, chapters).Worksheet);
-            ExportWookBook(excelFile, spread);
+            ExportWorkbook(excelFile, spread);
         }
 
         /// <summary>
@@ -135,10 +135,10 @@ namespace Fenlelin.Doc
         public static void GenerateSectionToExcel(string excelFile, Chapter chapter, int chapterIndex, int sectionIndex)
         {
             var section = chapter.Sections[sectionIndex];
-            var spread = BuildDefaultWookBook();
+            var spread = BuildDefaultWorkbook();
             AddSectionToWorkBook(spread, section, chapterIndex, sectionIndex, chapter);
 
-            ExportWookBook(excelFile, spread);
+            ExportWorkbook(excelFile, spread);
         }
 
         /// <summary>
@@ -200,7 +200,7 @@ namespace Fenlelin.Doc
             return chapters;
         }
 
-        public static Workbook BuildDefaultWookBook()
+        public static Workbook BuildDefaultWorkbook()
         {
             var spread = new Workbook();
             spread.DefaultStyle.FontFamily = DocResource.DefaultFont;
@@ -208,7 +208,7 @@ namespace Fenlelin.Doc
             return spread;
         }
 
-        public static void ExportWookBook(string excelFile, Workbook spread)
+        public static void ExportWorkbook(string excelFile, Workbook spread)
         {
             // FileMode.Create overwrites an existing file with the same name.
             using (Stream stream = new FileStream(excelFile, FileMode.Create))
@@ -226,10 +226,10 @@ namespace Fenlelin.Doc
             for (var i=0; i< chapters.Count; i++)
             {
                 int sectionCount = 0;
-                var chapternger = chapters[i];
-                foreach (var section in chapternger.Sections)
+                var chapter = chapters[i];
+                foreach (var section in chapter.Sections)
                 {
-                    if (AddSectionToWorkBook(spread,section,i,sectionCount,chapternger))
+                    if (AddSectionToWorkBook(spread,section,i,sectionCount,chapter))
                     {
                         sectionCount++;
                     }

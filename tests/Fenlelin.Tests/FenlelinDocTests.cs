@@ -69,12 +69,12 @@ namespace Fenlelin.Tests
             chapter.Sections.AddRange(new[] { SectionOf("Project", true), SectionOf("Empty", false), SectionOf("Pages", true, ZoomFactorType.Smaller) });
             var second = new Chapter { NumberText = "Chapter 2", Name = "Tables" };
             second.Sections.Add(SectionOf("Tables", true));
-            var workbook = Program.BuildDefaultWookBook();
+            var workbook = Program.BuildDefaultWorkbook();
             typeof(Program).GetMethod("BuildChapterSheets", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new object[] { workbook, new List<Chapter> { chapter, second } });
             using var temp = new TempFolder();
             var file = Path.Combine(temp.Path, "handbook.xlsx");
 
-            Program.ExportWookBook(file, workbook);
+            Program.ExportWorkbook(file, workbook);
 
             using var book = new XLWorkbook(file);
             Assert.Equal(new[] { "1.1 Project", "1.2 Pages", "2.1 Tables" }, book.Worksheets.Select(w => w.Name));
