@@ -29,7 +29,7 @@ namespace Fenlelin.Doc.TemplateGenerator
             // row or column past the end.
             AssertRowsColumnsCount(sheet, data);
             SetStyle(sheet, data, isNextGroup);
-            FileDatas(sheet, data, isNextGroup);
+            FillDatas(sheet, data, isNextGroup);
             if (data.NextGroup != null)
             {
                 //计算下一个Table的起点
@@ -66,7 +66,7 @@ namespace Fenlelin.Doc.TemplateGenerator
         /// Header and data cells start two columns right of ColumnIndex; offset adds up the spans
         /// so each cell begins where the previous merged cell ends.
         /// </summary>
-        private static void FileDatas(Worksheet sheet, AreaTableTemplateData data, bool isNextGroup)
+        private static void FillDatas(Worksheet sheet, AreaTableTemplateData data, bool isNextGroup)
         {
             int row = data.RowIndex;
             int column = data.ColumnIndex;

@@ -43,15 +43,15 @@ namespace Fenlelin.Doc.TemplateGenerator
 
                 for (int j = 0; j < datas.Length; j++)
                 {
-                    object fileData = datas[j];
+                    object value = datas[j];
                     var cell = workSheet[i + 1, j + 1];
-                    cell.Value = fileData;
+                    cell.Value = value;
                     cell.HorizontalAlignment = CellHorizontalAlignment.Left;
                     // A DateTime at exactly midnight is shown with the date-only format, any other
                     // time with the date-time format.
-                    if (fileData is DateTime)
+                    if (value is DateTime)
                     {
-                        if (((DateTime)fileData).TimeOfDay == TimeSpan.Zero)
+                        if (((DateTime)value).TimeOfDay == TimeSpan.Zero)
                         {
                             cell.Formatter =
                                 new GeneralFormatter(Fenlelin.Properties.Resources.DateDefaultFormattingString);

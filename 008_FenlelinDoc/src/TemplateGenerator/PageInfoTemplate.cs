@@ -135,7 +135,7 @@ namespace Fenlelin.Doc.TemplateGenerator
             pageInfoData.AreaDatas.Add(CreateCellTypeArea(page));
             pageInfoData.AreaDatas.Add(CreateListviewArea(page));
             pageInfoData.AreaDatas.Add(CreateChartArea(page));
-            pageInfoData.AreaDatas.Add(CreateConditionFormateArea(page));
+            pageInfoData.AreaDatas.Add(CreateConditionFormatArea(page));
             pageInfoData.AreaDatas.Add(CreatePivotTableConditionFormatArea(page));
             pageInfoData.AreaDatas.Add(CreateChartConditionFormatArea(page));
             pageInfoData.AreaDatas.Add(CreateTabOrderArea(page));
@@ -318,7 +318,7 @@ namespace Fenlelin.Doc.TemplateGenerator
             });
         }
 
-        private static AreaTableTemplateData CreateConditionFormateArea(Fenlelin.DocMetadata.Page page)
+        private static AreaTableTemplateData CreateConditionFormatArea(Fenlelin.DocMetadata.Page page)
         {
             var areaData = new AreaTableTemplateData(Resources.ConditionalFormatting);
             areaData.AddColumns(2, 1);

@@ -57,7 +57,7 @@ namespace Fenlelin.Doc.TemplateGenerator
                 CopyTo(tempSheet, workSheet, i * PageContentRowCount, pageStartRowIndex + 3, 0, 11);
                 // Page slices can cut through a table, so a row whose top border was on the
                 // previous page gets one redrawn here.
-                AddMissBorder(workSheet, pageStartRowIndex + PageHeaderRowCount, 2, 9);
+                AddMissingBorder(workSheet, pageStartRowIndex + PageHeaderRowCount, 2, 9);
 
                 pageStartRowIndex += PageRowCount;
             }
@@ -84,8 +84,8 @@ namespace Fenlelin.Doc.TemplateGenerator
                 // columns 6 to 11.
                 CopyTo(tempSheet, workSheet, i * PageContentRowCount * 2, pageStartRowIndex + 3, 0, OneColumnColumnCount);
                 CopyTo(tempSheet, workSheet, i * PageContentRowCount * 2 + PageContentRowCount, pageStartRowIndex + 3, OneColumnColumnCount, OneColumnColumnCount);
-                AddMissBorder(workSheet, pageStartRowIndex + PageHeaderRowCount, 2, 3);
-                AddMissBorder(workSheet, pageStartRowIndex + PageHeaderRowCount, 8, 3);
+                AddMissingBorder(workSheet, pageStartRowIndex + PageHeaderRowCount, 2, 3);
+                AddMissingBorder(workSheet, pageStartRowIndex + PageHeaderRowCount, 8, 3);
 
                 pageStartRowIndex += PageRowCount;
             }
@@ -109,7 +109,7 @@ namespace Fenlelin.Doc.TemplateGenerator
         /// Adds a top border to cells that have a bottom border but none on top, closing tables
         /// that were split across a page boundary.
         /// </summary>
-        protected static void AddMissBorder(Worksheet workSheet, int rowIndex, int columnIndex, int columnCount)
+        protected static void AddMissingBorder(Worksheet workSheet, int rowIndex, int columnIndex, int columnCount)
         {
             for (int i = 0; i < columnCount; i++)
             {

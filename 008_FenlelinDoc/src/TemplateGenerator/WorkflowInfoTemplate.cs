@@ -243,12 +243,12 @@ namespace Fenlelin.Doc.TemplateGenerator
         {
             return new ApprovalProcessTemplateData()
             {
-                ApprovalProcessData = CreateApprovalProcessConfigutation(approvalProcessInfo),
+                ApprovalProcessData = CreateApprovalProcessConfiguration(approvalProcessInfo),
                 ApprovalProcessCommandData = CreateApprovalProcessCommand(approvalProcessInfo)
             };
         }
 
-        public static AreaTableTemplateData CreateApprovalProcessConfigutation(WorkflowApprovalProcessInfo workflowApprovalProcessInfo)
+        public static AreaTableTemplateData CreateApprovalProcessConfiguration(WorkflowApprovalProcessInfo workflowApprovalProcessInfo)
         {
             var configData = new AreaTableTemplateData(Resources.ApprovalProcess_ConfigApprovalProcess);
             // Widths sum to 9. The first two header rows each split into label and value cells
