@@ -26,7 +26,7 @@ namespace Fenlelin.Doc.TemplateGenerator
         /// end at i = 72, so one column gives ceil(71 / 34) = 3 pages, two columns give ceil(71 /
         /// 68) = 2.
         /// </summary>
-        private static int CreateTempPage(Worksheet tempSheet, List<AreaTableTemplateData> areaDatas, int column)
+        private static int CreateTempPage(Worksheet tempSheet, List<AreaTableTemplateData> areaDatas, int columnCount)
         {
             int i = 0;
             foreach (var areaData in areaDatas)
@@ -38,7 +38,7 @@ namespace Fenlelin.Doc.TemplateGenerator
 
             // The trailing gap row after the last area is dropped before dividing. With an empty
             // list i is 0 and this yields 0 pages, so nothing is drawn.
-            return (int)Math.Ceiling((double)(i - 1) / (PageContentRowCount * column));
+            return (int)Math.Ceiling((double)(i - 1) / (PageContentRowCount * columnCount));
         }
 
         /// <summary>
