@@ -34,7 +34,7 @@ namespace Fenlelin.Doc.TemplateGenerator
             AddPicture(workSheet, page, pageStartRowIndex);
             // Common info areas begin three rows into the page, level with the top of the
             // screenshot. Each following area starts one blank row after the previous one ends.
-            var commonInfoAreaStartRowIndex = pageStartRowIndex + 3;
+            var commonInfoAreaStartRowIndex = pageStartRowIndex + PageHeaderRowCount;
             foreach (var commonInfoAreaData in page.CommonInfoAreaDatas)
             {
                 commonInfoAreaData.RowIndex = commonInfoAreaStartRowIndex;
@@ -79,7 +79,7 @@ namespace Fenlelin.Doc.TemplateGenerator
                 // The picture is anchored from three rows below the page frame top to row 34 of
                 // the page, across columns 0 to 5. The common info tables start at column 6 on the
                 // same row, so they sit beside the screenshot.
-                var pic = worksheet.AddPicture(page.PageName, bitmapImage, pageStartRowIndex + 3, 0, 0, 0, pageStartRowIndex + 34, 0, 5, 0);
+                var pic = worksheet.AddPicture(page.PageName, bitmapImage, pageStartRowIndex + PageHeaderRowCount, 0, 0, 0, pageStartRowIndex + 34, 0, 5, 0);
                 var h1 = pic.Size.Height;
                 var w1 = pic.Size.Width;
                 // Height-to-width ratio of the anchored box. Below, it is compared with the

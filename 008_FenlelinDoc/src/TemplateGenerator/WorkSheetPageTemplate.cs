@@ -54,7 +54,7 @@ namespace Fenlelin.Doc.TemplateGenerator
             {
                 CreatePageFrame(workSheet, pageName, pageStartRowIndex);
                 // Content lands below the 3 header rows of the frame just drawn.
-                CopyTo(tempSheet, workSheet, i * PageContentRowCount, pageStartRowIndex + 3, 0, 11);
+                CopyTo(tempSheet, workSheet, i * PageContentRowCount, pageStartRowIndex + PageHeaderRowCount, 0, 11);
                 // Page slices can cut through a table, so a row whose top border was on the
                 // previous page gets one redrawn here.
                 AddMissingBorder(workSheet, pageStartRowIndex + PageHeaderRowCount, 2, 9);
@@ -82,8 +82,8 @@ namespace Fenlelin.Doc.TemplateGenerator
                 CreatePageFrame(workSheet, pageName, pageStartRowIndex);
                 // Scratch rows i*68 to i*68+33 go to columns 0 to 5; rows i*68+34 onward go to
                 // columns 6 to 11.
-                CopyTo(tempSheet, workSheet, i * PageContentRowCount * 2, pageStartRowIndex + 3, 0, OneColumnColumnCount);
-                CopyTo(tempSheet, workSheet, i * PageContentRowCount * 2 + PageContentRowCount, pageStartRowIndex + 3, OneColumnColumnCount, OneColumnColumnCount);
+                CopyTo(tempSheet, workSheet, i * PageContentRowCount * 2, pageStartRowIndex + PageHeaderRowCount, 0, OneColumnColumnCount);
+                CopyTo(tempSheet, workSheet, i * PageContentRowCount * 2 + PageContentRowCount, pageStartRowIndex + PageHeaderRowCount, OneColumnColumnCount, OneColumnColumnCount);
                 AddMissingBorder(workSheet, pageStartRowIndex + PageHeaderRowCount, 2, 3);
                 AddMissingBorder(workSheet, pageStartRowIndex + PageHeaderRowCount, 8, 3);
 
@@ -101,7 +101,7 @@ namespace Fenlelin.Doc.TemplateGenerator
             for (int i = 0; i < widths.Count; i++)
             {
                 workSheet.SetColumnWidth(i, SheetArea.Cells, widths[i]);
-                workSheet.SetColumnWidth(i + 6, SheetArea.Cells, widths[i]);
+                workSheet.SetColumnWidth(i + OneColumnColumnCount, SheetArea.Cells, widths[i]);
             }
         }
 
@@ -134,15 +134,15 @@ namespace Fenlelin.Doc.TemplateGenerator
         /// </summary>
         protected static void CreatePageFrame(Worksheet workSheet, string pageName, int pageStartRowIndex)
         {
-            workSheet.RowCount = Math.Max(workSheet.RowCount, pageStartRowIndex + PageContentRowCount + 3);
+            workSheet.RowCount = Math.Max(workSheet.RowCount, pageStartRowIndex + PageContentRowCount + PageHeaderRowCount);
             workSheet.ColumnCount = PageColumnCount;
             Cell topPanelCell = workSheet[pageStartRowIndex, 0];
             Cell pageNameCell = workSheet[pageStartRowIndex + 1, 0];
 
-            topPanelCell.ColumnSpan = 12;
+            topPanelCell.ColumnSpan = PageColumnCount;
             topPanelCell.Background = "#3652A0";
 
-            pageNameCell.ColumnSpan = 12;
+            pageNameCell.ColumnSpan = PageColumnCount;
             pageNameCell.Background = "#F2F2F2";
             pageNameCell.Value = pageName;
             pageNameCell.Foreground = "#3652A0";

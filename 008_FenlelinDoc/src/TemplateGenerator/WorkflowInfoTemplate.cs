@@ -38,7 +38,7 @@ namespace Fenlelin.Doc.TemplateGenerator
         /// </summary>
         public static Worksheet CreatePage(WorkflowsData workflows)
         {
-            var page = new Worksheet(1, 12);
+            var page = new Worksheet(1, PageColumnCount);
 
             SetColumnWidth(page);
 
