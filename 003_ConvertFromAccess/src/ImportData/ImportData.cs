@@ -16,11 +16,3 @@ namespace Fenlelin.ImportData
         public View.Views Views { get; set; }
     }
 }
-
-namespace Fenlelin.ImportData.DataSource
-{
-}
-
-namespace Fenlelin.Report
-{
-}

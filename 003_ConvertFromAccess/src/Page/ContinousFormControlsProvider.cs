@@ -1,4 +1,3 @@
-using Fenlelin.ImportData.DataSource;
 using Microsoft.Office.Interop.Access;
 
 namespace ConvertFromAccess.Page

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
-using Fenlelin.ImportData.DataSource;
 using Microsoft.Office.Interop.Access;
 
 namespace ConvertFromAccess.Page

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using ConvertFromAccess.Page;
 using Microsoft.Office.Interop.Access;
 
 namespace ConvertFromAccess.Page

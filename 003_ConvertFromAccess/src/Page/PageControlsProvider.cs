@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Fenlelin.ImportData.DataSource;
 using Microsoft.Office.Interop.Access;
 
 namespace ConvertFromAccess.Page

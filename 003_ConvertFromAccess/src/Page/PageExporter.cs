@@ -6,7 +6,6 @@ using System.Linq;
 using System.Text.RegularExpressions;
 using System.Windows.Media;
 using Fenlelin.Common;
-using Fenlelin.Report;
 using Microsoft.Office.Interop.Access;
 
 namespace ConvertFromAccess.Page
