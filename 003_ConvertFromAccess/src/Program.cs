@@ -466,9 +466,8 @@ namespace ConvertFromAccess
         /// </summary>
         private static IEnumerable<Fenlelin.ImportData.Page.Page> GenerateFormPagesByFormType(Page.PageExporter pageExporter)
         {
-            var defaultView = (FormDefaultView) ((Microsoft.Office.Interop.Access._Form3)pageExporter.AccessForm).DefaultView;
-            var detailControls = pageExporter.GetBindingColumnsName(((Microsoft.Office.Interop.Access._Form3)
-                pageExporter.AccessForm).get_Section((int) AcSection.acDetail));
+            var defaultView = (FormDefaultView) pageExporter.AccessForm.DefaultView;
+            var detailControls = pageExporter.GetBindingColumnsName(pageExporter.AccessForm.get_Section((int) AcSection.acDetail));
 
             switch (defaultView)
             {
@@ -480,13 +479,13 @@ namespace ConvertFromAccess
                     var width = detailControls.Count * 3 + 2;
                     const int height = 40;
 
-                    var bindingPath = ((Microsoft.Office.Interop.Access._Form3)pageExporter.AccessForm).RecordSource;
-                    var listViewName = ((Microsoft.Office.Interop.Access._Form3)pageExporter.AccessForm).RecordSource + "_ListView";
+                    var bindingPath = pageExporter.AccessForm.RecordSource;
+                    var listViewName = pageExporter.AccessForm.RecordSource + "_ListView";
 
                     pageExporter.AddListView(listViewName, 0, startColIndex, height, width, bindingPath,
                         detailControls, true);
                     pageExporter.AddNewColumns(width, true);
-                    pageExporter.AddNewRows(40, true);
+                    pageExporter.AddNewRows(height, true);
                 }
 
                     break;
@@ -509,7 +508,7 @@ namespace ConvertFromAccess
                     const int height = 20;
 
                     pageExporter.AddListView("Split_ListView",
-                        pageExporter.Page.Rows.Count, 0, height, width, ((Microsoft.Office.Interop.Access._Form3)pageExporter.AccessForm).RecordSource,
+                        pageExporter.Page.Rows.Count, 0, height, width, pageExporter.AccessForm.RecordSource,
                         detailControls, true);
                     pageExporter.AddNewRows(height, true);
                     break;
@@ -560,7 +559,7 @@ namespace ConvertFromAccess
             var exporter = new Page.PageExporter {AccessForm = ancestorForm, Page = new Fenlelin.ImportData.Page.Page()};
             exporter.ControlsProvider = new Page.PageControlsProvider(exporter, subPage);
             exporter.Page.PageName = exporter.GetSubPageName(subPage);
-            exporter.Page.Title = ((Microsoft.Office.Interop.Access._Page) subPage).Caption;
+            exporter.Page.Title = subPage.Caption;
             exporter.GenerateCells();
 
             var backgroundImage = exporter.GetPictureFromAccessControl(subPage, "Background", 0, 0);
@@ -580,7 +579,7 @@ namespace ConvertFromAccess
         {
             foreach (var tc in exporter.TabControls)
             {
-                foreach (Microsoft.Office.Interop.Access.Page p in ((Microsoft.Office.Interop.Access._TabControl) tc).Pages)
+                foreach (Microsoft.Office.Interop.Access.Page p in tc.Pages)
                 {
                     foreach (var subPage in ExportSubPagePages(p, ancestorForm))
                     {

@@ -91,9 +91,9 @@ namespace ConvertFromAccess
         {
             var pkeys = Connection.GetOleDbSchemaTable(OleDbSchemaGuid.Primary_Keys,
                 new object[] {null, null, OriginalTableName});
-            foreach (var r in pkeys.Rows)
+            foreach (DataRow r in pkeys.Rows)
             {
-                var pkName = NameManager.MakeValideFieldName(((DataRow) r)["COLUMN_NAME"] as string);
+                var pkName = NameManager.MakeValideFieldName(r["COLUMN_NAME"] as string);
                 // A primary-key column is added only if it exists among the exported columns.
                 if (Table.Columns[pkName] != null)
                 {

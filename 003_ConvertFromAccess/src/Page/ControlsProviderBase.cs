@@ -139,7 +139,7 @@ namespace ConvertFromAccess.Page
                     {
                         // Decoration controls add no grid lines, so they cannot split rows or
                         // columns; they are kept with absolute coordinates for separate drawing.
-                        var decoupleData = new DecorateControlData
+                        var decorateData = new DecorateControlData
                         {
                             Control = subControl,
                             Width = GetControlWidth(subControl),
@@ -147,7 +147,7 @@ namespace ConvertFromAccess.Page
                             Left = GetControlLeft(subControl),
                             Top = GetControlTop(subControl) + sectionTop
                         };
-                        PageExporter.DecorateControls.Add(decoupleData);
+                        PageExporter.DecorateControls.Add(decorateData);
                     }
                 }
 

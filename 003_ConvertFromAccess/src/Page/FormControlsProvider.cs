@@ -94,7 +94,7 @@ namespace ConvertFromAccess.Page
             ruler.Rows.Add(new ColRow(sectionTop, section, true));
             ruler.Rows.Add(new ColRow(sectionTop + section.Height, section, false));
 
-            var decoupleData = new DecorateControlData
+            var decorateData = new DecorateControlData
             {
                 Control = section,
                 Width = AccessForm.Width,
@@ -102,7 +102,7 @@ namespace ConvertFromAccess.Page
                 Left = 0,
                 Top = sectionTop,
             };
-            PageExporter.DecorateControls.Add(decoupleData);
+            PageExporter.DecorateControls.Add(decorateData);
             AllControls.Add(section);
         }
 

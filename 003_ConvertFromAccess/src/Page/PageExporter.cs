@@ -335,10 +335,10 @@ namespace ConvertFromAccess.Page
                     cell.CellName = null;
                 }
 
-                var myAccess = control as Microsoft.Office.Interop.Access.TextBox;
-                if (myAccess != null)
+                var textBox = control as Microsoft.Office.Interop.Access.TextBox;
+                if (textBox != null)
                 {
-                    var textOption = new TextBoxCellTypeOption { ImeMode = GetImeModeFromTextBox(myAccess) };
+                    var textOption = new TextBoxCellTypeOption { ImeMode = GetImeModeFromTextBox(textBox) };
                     cell.CellTypeOption = textOption;
                 }
 
@@ -903,7 +903,7 @@ namespace ConvertFromAccess.Page
 
             // A null weight compares false, so a control that has only FontBold comes out bold.
             // Weights up to 400 are normal and all others are bold.
-            if ((int?)fontWeight <= MSAccessFontWeight.Normal)
+            if (fontWeight <= MSAccessFontWeight.Normal)
             {
                 return FontWeight.Normal;
             }
