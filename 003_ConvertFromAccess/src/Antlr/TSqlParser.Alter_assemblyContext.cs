@@ -44,7 +44,7 @@ namespace ConvertFromAccess.Antlr {
 			: base(parent, invokingState)
 		{
 		}
-		public override int RuleIndex { get { return 29; } }
+		public override int RuleIndex { get { return RULE_alter_assembly; } }
 		public override TResult Accept<TResult>(IParseTreeVisitor<TResult> visitor) {
 			ITSqlParserVisitor<TResult> typedVisitor = visitor as ITSqlParserVisitor<TResult>;
 			if (typedVisitor != null) return typedVisitor.VisitAlter_assembly(this);

@@ -27,12 +27,12 @@ namespace ConvertFromAccess.Antlr {
 		/// This node is shared by the client file clause and the file bits clause, so a change here
 		/// reaches both.
 		/// </summary>
-		public ITerminalNode AS() { return GetToken(14, 0); }
+		public ITerminalNode AS() { return GetToken(TSqlParser.AS, 0); }
 		public Alter_assembly_asContext(ParserRuleContext parent, int invokingState)
 			: base(parent, invokingState)
 		{
 		}
-		public override int RuleIndex { get { return 42; } }
+		public override int RuleIndex { get { return RULE_alter_assembly_as; } }
 		public override TResult Accept<TResult>(IParseTreeVisitor<TResult> visitor) {
 			ITSqlParserVisitor<TResult> typedVisitor = visitor as ITSqlParserVisitor<TResult>;
 			if (typedVisitor != null) return typedVisitor.VisitAlter_assembly_as(this);

@@ -43,7 +43,7 @@ namespace ConvertFromAccess.Antlr {
 			: base(parent, invokingState)
 		{
 		}
-		public override int RuleIndex { get { return 31; } }
+		public override int RuleIndex { get { return RULE_alter_assembly_clause; } }
 		public override TResult Accept<TResult>(IParseTreeVisitor<TResult> visitor) {
 			ITSqlParserVisitor<TResult> typedVisitor = visitor as ITSqlParserVisitor<TResult>;
 			if (typedVisitor != null) return typedVisitor.VisitAlter_assembly_clause(this);

@@ -23,16 +23,12 @@ namespace ConvertFromAccess.Antlr {
 
 	public partial class TSqlParser : Parser {
 	public partial class Alter_assembly_dropContext : ParserRuleContext {
-		/// <summary>
-		/// DROP shares literal token type 104 with Drop_aggregateContext and
-		/// Drop_application_roleContext, so all three follow the same lexer vocabulary.
-		/// </summary>
-		public ITerminalNode DROP() { return GetToken(104, 0); }
+		public ITerminalNode DROP() { return GetToken(TSqlParser.DROP, 0); }
 		public Alter_assembly_dropContext(ParserRuleContext parent, int invokingState)
 			: base(parent, invokingState)
 		{
 		}
-		public override int RuleIndex { get { return 36; } }
+		public override int RuleIndex { get { return RULE_alter_assembly_drop; } }
 		public override TResult Accept<TResult>(IParseTreeVisitor<TResult> visitor) {
 			ITSqlParserVisitor<TResult> typedVisitor = visitor as ITSqlParserVisitor<TResult>;
 			if (typedVisitor != null) return typedVisitor.VisitAlter_assembly_drop(this);

@@ -37,7 +37,7 @@ namespace ConvertFromAccess.Antlr {
 			: base(parent, invokingState)
 		{
 		}
-		public override int RuleIndex { get { return 34; } }
+		public override int RuleIndex { get { return RULE_alter_assembly_drop_clause; } }
 		public override TResult Accept<TResult>(IParseTreeVisitor<TResult> visitor) {
 			ITSqlParserVisitor<TResult> typedVisitor = visitor as ITSqlParserVisitor<TResult>;
 			if (typedVisitor != null) return typedVisitor.VisitAlter_assembly_drop_clause(this);

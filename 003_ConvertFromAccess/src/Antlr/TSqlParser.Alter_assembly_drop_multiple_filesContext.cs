@@ -27,7 +27,7 @@ namespace ConvertFromAccess.Antlr {
 		/// ALL() and multiple_local_files() each return null when their child is absent, so test
 		/// both rather than assuming a file list.
 		/// </summary>
-		public ITerminalNode ALL() { return GetToken(4, 0); }
+		public ITerminalNode ALL() { return GetToken(TSqlParser.ALL, 0); }
 		public Multiple_local_filesContext multiple_local_files() {
 			return GetRuleContext<Multiple_local_filesContext>(0);
 		}
@@ -35,7 +35,7 @@ namespace ConvertFromAccess.Antlr {
 			: base(parent, invokingState)
 		{
 		}
-		public override int RuleIndex { get { return 35; } }
+		public override int RuleIndex { get { return RULE_alter_assembly_drop_multiple_files; } }
 		public override TResult Accept<TResult>(IParseTreeVisitor<TResult> visitor) {
 			ITSqlParserVisitor<TResult> typedVisitor = visitor as ITSqlParserVisitor<TResult>;
 			if (typedVisitor != null) return typedVisitor.VisitAlter_assembly_drop_multiple_files(this);

@@ -44,7 +44,7 @@ namespace ConvertFromAccess.Antlr {
 		/// RuleIndex 32 ties this class to one entry in the parser's rule-name table and must move
 		/// with it.
 		/// </summary>
-		public override int RuleIndex { get { return 32; } }
+		public override int RuleIndex { get { return RULE_alter_assembly_from_clause; } }
 		public override TResult Accept<TResult>(IParseTreeVisitor<TResult> visitor) {
 			ITSqlParserVisitor<TResult> typedVisitor = visitor as ITSqlParserVisitor<TResult>;
 			if (typedVisitor != null) return typedVisitor.VisitAlter_assembly_from_clause(this);

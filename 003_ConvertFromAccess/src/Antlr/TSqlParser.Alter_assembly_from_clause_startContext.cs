@@ -23,16 +23,12 @@ namespace ConvertFromAccess.Antlr {
 
 	public partial class TSqlParser : Parser {
 	public partial class Alter_assembly_from_clause_startContext : ParserRuleContext {
-		/// <summary>
-		/// FROM uses the same literal token type as in Alter_asssembly_add_clause_startContext.
-		/// Both must change together if the lexer vocabulary is renumbered.
-		/// </summary>
-		public ITerminalNode FROM() { return GetToken(140, 0); }
+		public ITerminalNode FROM() { return GetToken(TSqlParser.FROM, 0); }
 		public Alter_assembly_from_clause_startContext(ParserRuleContext parent, int invokingState)
 			: base(parent, invokingState)
 		{
 		}
-		public override int RuleIndex { get { return 33; } }
+		public override int RuleIndex { get { return RULE_alter_assembly_from_clause_start; } }
 		public override TResult Accept<TResult>(IParseTreeVisitor<TResult> visitor) {
 			ITSqlParserVisitor<TResult> typedVisitor = visitor as ITSqlParserVisitor<TResult>;
 			if (typedVisitor != null) return typedVisitor.VisitAlter_assembly_from_clause_start(this);

@@ -23,17 +23,13 @@ namespace ConvertFromAccess.Antlr {
 
 	public partial class TSqlParser : Parser {
 	public partial class Alter_assembly_startContext : ParserRuleContext {
-		/// <summary>
-		/// ALTER and ASSEMBLY are looked up by literal token types. Each returns null if that token
-		/// is not a direct child here.
-		/// </summary>
-		public ITerminalNode ALTER() { return GetToken(8, 0); }
-		public ITerminalNode ASSEMBLY() { return GetToken(409, 0); }
+		public ITerminalNode ALTER() { return GetToken(TSqlParser.ALTER, 0); }
+		public ITerminalNode ASSEMBLY() { return GetToken(TSqlParser.ASSEMBLY, 0); }
 		public Alter_assembly_startContext(ParserRuleContext parent, int invokingState)
 			: base(parent, invokingState)
 		{
 		}
-		public override int RuleIndex { get { return 30; } }
+		public override int RuleIndex { get { return RULE_alter_assembly_start; } }
 		/// <summary>
 		/// Typed visitors get VisitAlter_assembly_start, and any other visitor falls through to
 		/// VisitChildren.

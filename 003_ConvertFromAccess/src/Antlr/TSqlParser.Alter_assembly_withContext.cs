@@ -23,16 +23,12 @@ namespace ConvertFromAccess.Antlr {
 
 	public partial class TSqlParser : Parser {
 	public partial class Alter_assembly_withContext : ParserRuleContext {
-		/// <summary>
-		/// WITH shares literal token type 381 with Create_application_roleContext, so both must
-		/// track the same lexer vocabulary.
-		/// </summary>
-		public ITerminalNode WITH() { return GetToken(381, 0); }
+		public ITerminalNode WITH() { return GetToken(TSqlParser.WITH, 0); }
 		public Alter_assembly_withContext(ParserRuleContext parent, int invokingState)
 			: base(parent, invokingState)
 		{
 		}
-		public override int RuleIndex { get { return 44; } }
+		public override int RuleIndex { get { return RULE_alter_assembly_with; } }
 		public override TResult Accept<TResult>(IParseTreeVisitor<TResult> visitor) {
 			ITSqlParserVisitor<TResult> typedVisitor = visitor as ITSqlParserVisitor<TResult>;
 			if (typedVisitor != null) return typedVisitor.VisitAlter_assembly_with(this);

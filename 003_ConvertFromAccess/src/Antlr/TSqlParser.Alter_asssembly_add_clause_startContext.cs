@@ -27,9 +27,9 @@ namespace ConvertFromAccess.Antlr {
 		/// ADD, FILE and FROM are each looked up at index 0, so only the first occurrence of each
 		/// token type in this node is reachable.
 		/// </summary>
-		public ITerminalNode ADD() { return GetToken(2, 0); }
-		public ITerminalNode FILE() { return GetToken(130, 0); }
-		public ITerminalNode FROM() { return GetToken(140, 0); }
+		public ITerminalNode ADD() { return GetToken(TSqlParser.ADD, 0); }
+		public ITerminalNode FILE() { return GetToken(TSqlParser.FILE, 0); }
+		public ITerminalNode FROM() { return GetToken(TSqlParser.FROM, 0); }
 		public Alter_asssembly_add_clause_startContext(ParserRuleContext parent, int invokingState)
 			: base(parent, invokingState)
 		{
@@ -38,7 +38,7 @@ namespace ConvertFromAccess.Antlr {
 		/// RuleIndex 38 ties this class to one entry in the parser's rule-name table and must move
 		/// with it.
 		/// </summary>
-		public override int RuleIndex { get { return 38; } }
+		public override int RuleIndex { get { return RULE_alter_asssembly_add_clause_start; } }
 		public override TResult Accept<TResult>(IParseTreeVisitor<TResult> visitor) {
 			ITSqlParserVisitor<TResult> typedVisitor = visitor as ITSqlParserVisitor<TResult>;
 			if (typedVisitor != null) return typedVisitor.VisitAlter_asssembly_add_clause_start(this);

@@ -23,20 +23,16 @@ namespace ConvertFromAccess.Antlr {
 
 	public partial class TSqlParser : Parser {
 	public partial class Assembly_optionContext : ParserRuleContext {
-		/// <summary>
-		/// Each option keyword has its own accessor with a literal token type. Test which ones
-		/// return non-null to learn the option and its value.
-		/// </summary>
-		public ITerminalNode PERMISSION_SET() { return GetToken(248, 0); }
+		public ITerminalNode PERMISSION_SET() { return GetToken(TSqlParser.PERMISSION_SET, 0); }
 		public ITerminalNode EQUAL() { return GetToken(TSqlParser.EQUAL, 0); }
-		public ITerminalNode SAFE() { return GetToken(301, 0); }
-		public ITerminalNode EXTERNAL_ACCESS() { return GetToken(125, 0); }
-		public ITerminalNode UNSAFE() { return GetToken(364, 0); }
-		public ITerminalNode VISIBILITY() { return GetToken(375, 0); }
-		public ITerminalNode ON() { return GetToken(231, 0); }
-		public ITerminalNode OFF() { return GetToken(228, 0); }
-		public ITerminalNode UNCHECKED() { return GetToken(359, 0); }
-		public ITerminalNode DATA() { return GetToken(82, 0); }
+		public ITerminalNode SAFE() { return GetToken(TSqlParser.SAFE, 0); }
+		public ITerminalNode EXTERNAL_ACCESS() { return GetToken(TSqlParser.EXTERNAL_ACCESS, 0); }
+		public ITerminalNode UNSAFE() { return GetToken(TSqlParser.UNSAFE, 0); }
+		public ITerminalNode VISIBILITY() { return GetToken(TSqlParser.VISIBILITY, 0); }
+		public ITerminalNode ON() { return GetToken(TSqlParser.ON, 0); }
+		public ITerminalNode OFF() { return GetToken(TSqlParser.OFF, 0); }
+		public ITerminalNode UNCHECKED() { return GetToken(TSqlParser.UNCHECKED, 0); }
+		public ITerminalNode DATA() { return GetToken(TSqlParser.DATA, 0); }
 		/// <summary>
 		/// The rule refers to itself, so several options form a chain of nested contexts. Walk
 		/// assembly_option() until it returns null to reach each one.
@@ -49,7 +45,7 @@ namespace ConvertFromAccess.Antlr {
 			: base(parent, invokingState)
 		{
 		}
-		public override int RuleIndex { get { return 46; } }
+		public override int RuleIndex { get { return RULE_assembly_option; } }
 		public override TResult Accept<TResult>(IParseTreeVisitor<TResult> visitor) {
 			ITSqlParserVisitor<TResult> typedVisitor = visitor as ITSqlParserVisitor<TResult>;
 			if (typedVisitor != null) return typedVisitor.VisitAssembly_option(this);

@@ -30,21 +30,17 @@ namespace ConvertFromAccess.Antlr {
 		public IdContext appliction_role;
 		public IToken application_role_password;
 		public IdContext app_role_default_schema;
-		/// <summary>
-		/// These token types are literal numbers and must match the lexer's vocabulary. Unlike
-		/// TSqlParser.EQUAL and TSqlParser.COMMA, they do not follow a renumbering.
-		/// </summary>
-		public ITerminalNode CREATE() { return GetToken(73, 0); }
-		public ITerminalNode APPLICATION() { return GetToken(13, 0); }
-		public ITerminalNode ROLE() { return GetToken(291, 0); }
-		public ITerminalNode WITH() { return GetToken(381, 0); }
+		public ITerminalNode CREATE() { return GetToken(TSqlParser.CREATE, 0); }
+		public ITerminalNode APPLICATION() { return GetToken(TSqlParser.APPLICATION, 0); }
+		public ITerminalNode ROLE() { return GetToken(TSqlParser.ROLE, 0); }
+		public ITerminalNode WITH() { return GetToken(TSqlParser.WITH, 0); }
 		public IdContext[] id() {
 			return GetRuleContexts<IdContext>();
 		}
 		public IdContext id(int i) {
 			return GetRuleContext<IdContext>(i);
 		}
-		public ITerminalNode PASSWORD() { return GetToken(246, 0); }
+		public ITerminalNode PASSWORD() { return GetToken(TSqlParser.PASSWORD, 0); }
 		/// <summary>
 		/// Returns an empty array, not null, when there is no equals sign. EQUAL(i) returns null
 		/// for an index past the last one.
@@ -53,7 +49,7 @@ namespace ConvertFromAccess.Antlr {
 		public ITerminalNode EQUAL(int i) {
 			return GetToken(TSqlParser.EQUAL, i);
 		}
-		public ITerminalNode DEFAULT_SCHEMA() { return GetToken(92, 0); }
+		public ITerminalNode DEFAULT_SCHEMA() { return GetToken(TSqlParser.DEFAULT_SCHEMA, 0); }
 		public ITerminalNode STRING() { return GetToken(TSqlParser.STRING, 0); }
 		public ITerminalNode[] COMMA() { return GetTokens(TSqlParser.COMMA); }
 		public ITerminalNode COMMA(int i) {
@@ -63,7 +59,7 @@ namespace ConvertFromAccess.Antlr {
 			: base(parent, invokingState)
 		{
 		}
-		public override int RuleIndex { get { return 26; } }
+		public override int RuleIndex { get { return RULE_create_application_role; } }
 		/// <summary>
 		/// A visitor that does not implement ITSqlParserVisitor still walks this node through
 		/// VisitChildren.

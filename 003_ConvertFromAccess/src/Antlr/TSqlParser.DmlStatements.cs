@@ -35,7 +35,7 @@ public partial class TSqlParser : Parser {
 		/// returns a distinct fixed value (212 through 225), so a visitor or listener that switches
 		/// on RuleIndex depends on these numbers staying matched to the parser's rule order.
 		/// </summary>
-		public override int RuleIndex { get { return 212; } }
+		public override int RuleIndex { get { return RULE_conversation_statement; } }
 		/// <summary>
 		/// A visitor that does not implement ITSqlParserVisitor gets the generic VisitChildren
 		/// walk, so its result comes from the children alone and never from a statement-specific
@@ -57,12 +57,7 @@ public partial class TSqlParser : Parser {
 		public IdContext message_type_name;
 		public IdContext owner_name;
 		public IdContext schema_collection_name;
-		/// <summary>
-		/// Some tokens are fetched by a raw type number and others by a named TSqlParser constant;
-		/// both go through GetToken, so a raw number must stay equal to the lexer's type for that
-		/// keyword or the accessor quietly returns null.
-		/// </summary>
-		public ITerminalNode CREATE() { return GetToken(73, 0); }
+		public ITerminalNode CREATE() { return GetToken(TSqlParser.CREATE, 0); }
 		public ITerminalNode MESSAGE() { return GetToken(TSqlParser.MESSAGE, 0); }
 		public ITerminalNode TYPE() { return GetToken(TSqlParser.TYPE, 0); }
 		/// <summary>
@@ -79,19 +74,19 @@ public partial class TSqlParser : Parser {
 		}
 		public ITerminalNode VALIDATION() { return GetToken(TSqlParser.VALIDATION, 0); }
 		public ITerminalNode EQUAL() { return GetToken(TSqlParser.EQUAL, 0); }
-		public ITerminalNode AUTHORIZATION() { return GetToken(18, 0); }
-		public ITerminalNode NONE() { return GetToken(214, 0); }
+		public ITerminalNode AUTHORIZATION() { return GetToken(TSqlParser.AUTHORIZATION, 0); }
+		public ITerminalNode NONE() { return GetToken(TSqlParser.NONE, 0); }
 		public ITerminalNode EMPTY() { return GetToken(TSqlParser.EMPTY, 0); }
 		public ITerminalNode WELL_FORMED_XML() { return GetToken(TSqlParser.WELL_FORMED_XML, 0); }
 		public ITerminalNode VALID_XML() { return GetToken(TSqlParser.VALID_XML, 0); }
-		public ITerminalNode WITH() { return GetToken(381, 0); }
-		public ITerminalNode SCHEMA() { return GetToken(304, 0); }
-		public ITerminalNode COLLECTION() { return GetToken(441, 0); }
+		public ITerminalNode WITH() { return GetToken(TSqlParser.WITH, 0); }
+		public ITerminalNode SCHEMA() { return GetToken(TSqlParser.SCHEMA, 0); }
+		public ITerminalNode COLLECTION() { return GetToken(TSqlParser.COLLECTION, 0); }
 		public Message_statementContext(ParserRuleContext parent, int invokingState)
 			: base(parent, invokingState)
 		{
 		}
-		public override int RuleIndex { get { return 213; } }
+		public override int RuleIndex { get { return RULE_message_statement; } }
 		public override TResult Accept<TResult>(IParseTreeVisitor<TResult> visitor) {
 			ITSqlParserVisitor<TResult> typedVisitor = visitor as ITSqlParserVisitor<TResult>;
 			if (typedVisitor != null) return typedVisitor.VisitMessage_statement(this);
@@ -100,7 +95,7 @@ public partial class TSqlParser : Parser {
 	}
 
 	public class Merge_statementContext : ParserRuleContext {
-		public ITerminalNode MERGE() { return GetToken(202, 0); }
+		public ITerminalNode MERGE() { return GetToken(TSqlParser.MERGE, 0); }
 		public Ddl_objectContext ddl_object() {
 			return GetRuleContext<Ddl_objectContext>(0);
 		}
@@ -108,7 +103,7 @@ public partial class TSqlParser : Parser {
 		public Table_sourcesContext table_sources() {
 			return GetRuleContext<Table_sourcesContext>(0);
 		}
-		public ITerminalNode ON() { return GetToken(231, 0); }
+		public ITerminalNode ON() { return GetToken(TSqlParser.ON, 0); }
 		/// <summary>
 		/// The ON condition and any AND conditions on WHEN clauses all appear in this one list in
 		/// source order, so index 0 is the first condition found and the others follow by position,
@@ -123,11 +118,11 @@ public partial class TSqlParser : Parser {
 		public With_expressionContext with_expression() {
 			return GetRuleContext<With_expressionContext>(0);
 		}
-		public ITerminalNode TOP() { return GetToken(351, 0); }
+		public ITerminalNode TOP() { return GetToken(TSqlParser.TOP, 0); }
 		public ExpressionContext expression() {
 			return GetRuleContext<ExpressionContext>(0);
 		}
-		public ITerminalNode INTO() { return GetToken(166, 0); }
+		public ITerminalNode INTO() { return GetToken(TSqlParser.INTO, 0); }
 		public Insert_with_table_hintsContext insert_with_table_hints() {
 			return GetRuleContext<Insert_with_table_hintsContext>(0);
 		}
@@ -139,17 +134,17 @@ public partial class TSqlParser : Parser {
 		/// the indexed overloads pick the i-th occurrence in source order and return null when that
 		/// occurrence is absent.
 		/// </summary>
-		public ITerminalNode[] WHEN() { return GetTokens(377); }
+		public ITerminalNode[] WHEN() { return GetTokens(TSqlParser.WHEN); }
 		public ITerminalNode WHEN(int i) {
-			return GetToken(377, i);
+			return GetToken(TSqlParser.WHEN, i);
 		}
-		public ITerminalNode[] MATCHED() { return GetTokens(189); }
+		public ITerminalNode[] MATCHED() { return GetTokens(TSqlParser.MATCHED); }
 		public ITerminalNode MATCHED(int i) {
-			return GetToken(189, i);
+			return GetToken(TSqlParser.MATCHED, i);
 		}
-		public ITerminalNode[] THEN() { return GetTokens(349); }
+		public ITerminalNode[] THEN() { return GetTokens(TSqlParser.THEN); }
 		public ITerminalNode THEN(int i) {
-			return GetToken(349, i);
+			return GetToken(TSqlParser.THEN, i);
 		}
 		/// <summary>
 		/// A MERGE may hold more than one matched branch, each a separate Merge_matchedContext in
@@ -161,9 +156,9 @@ public partial class TSqlParser : Parser {
 		public Merge_matchedContext merge_matched(int i) {
 			return GetRuleContext<Merge_matchedContext>(i);
 		}
-		public ITerminalNode[] NOT() { return GetTokens(221); }
+		public ITerminalNode[] NOT() { return GetTokens(TSqlParser.NOT); }
 		public ITerminalNode NOT(int i) {
-			return GetToken(221, i);
+			return GetToken(TSqlParser.NOT, i);
 		}
 		/// <summary>
 		/// Only a single not-matched child is exposed, so a second such branch in the tree is
@@ -172,13 +167,13 @@ public partial class TSqlParser : Parser {
 		public Merge_not_matchedContext merge_not_matched() {
 			return GetRuleContext<Merge_not_matchedContext>(0);
 		}
-		public ITerminalNode[] BY() { return GetTokens(36); }
+		public ITerminalNode[] BY() { return GetTokens(TSqlParser.BY); }
 		public ITerminalNode BY(int i) {
-			return GetToken(36, i);
+			return GetToken(TSqlParser.BY, i);
 		}
-		public ITerminalNode[] SOURCE() { return GetTokens(325); }
+		public ITerminalNode[] SOURCE() { return GetTokens(TSqlParser.SOURCE); }
 		public ITerminalNode SOURCE(int i) {
-			return GetToken(325, i);
+			return GetToken(TSqlParser.SOURCE, i);
 		}
 		public Output_clauseContext output_clause() {
 			return GetRuleContext<Output_clauseContext>(0);
@@ -190,17 +185,17 @@ public partial class TSqlParser : Parser {
 		/// PERCENT, TARGET and the other single-token accessors return the first occurrence only,
 		/// or null when it is absent.
 		/// </summary>
-		public ITerminalNode PERCENT() { return GetToken(247, 0); }
-		public ITerminalNode[] AND() { return GetTokens(9); }
+		public ITerminalNode PERCENT() { return GetToken(TSqlParser.PERCENT, 0); }
+		public ITerminalNode[] AND() { return GetTokens(TSqlParser.AND); }
 		public ITerminalNode AND(int i) {
-			return GetToken(9, i);
+			return GetToken(TSqlParser.AND, i);
 		}
-		public ITerminalNode TARGET() { return GetToken(346, 0); }
+		public ITerminalNode TARGET() { return GetToken(TSqlParser.TARGET, 0); }
 		public Merge_statementContext(ParserRuleContext parent, int invokingState)
 			: base(parent, invokingState)
 		{
 		}
-		public override int RuleIndex { get { return 214; } }
+		public override int RuleIndex { get { return RULE_merge_statement; } }
 		public override TResult Accept<TResult>(IParseTreeVisitor<TResult> visitor) {
 			ITSqlParserVisitor<TResult> typedVisitor = visitor as ITSqlParserVisitor<TResult>;
 			if (typedVisitor != null) return typedVisitor.VisitMerge_statement(this);
@@ -213,20 +208,20 @@ public partial class TSqlParser : Parser {
 	/// filled, and the accessors for the other return null or an empty array.
 	/// </summary>
 	public class Merge_matchedContext : ParserRuleContext {
-		public ITerminalNode UPDATE() { return GetToken(365, 0); }
-		public ITerminalNode SET() { return GetToken(318, 0); }
+		public ITerminalNode UPDATE() { return GetToken(TSqlParser.UPDATE, 0); }
+		public ITerminalNode SET() { return GetToken(TSqlParser.SET, 0); }
 		public Update_elemContext[] update_elem() {
 			return GetRuleContexts<Update_elemContext>();
 		}
 		public Update_elemContext update_elem(int i) {
 			return GetRuleContext<Update_elemContext>(i);
 		}
-		public ITerminalNode DELETE() { return GetToken(93, 0); }
+		public ITerminalNode DELETE() { return GetToken(TSqlParser.DELETE, 0); }
 		public Merge_matchedContext(ParserRuleContext parent, int invokingState)
 			: base(parent, invokingState)
 		{
 		}
-		public override int RuleIndex { get { return 215; } }
+		public override int RuleIndex { get { return RULE_merge_matched; } }
 		public override TResult Accept<TResult>(IParseTreeVisitor<TResult> visitor) {
 			ITSqlParserVisitor<TResult> typedVisitor = visitor as ITSqlParserVisitor<TResult>;
 			if (typedVisitor != null) return typedVisitor.VisitMerge_matched(this);
@@ -239,12 +234,12 @@ public partial class TSqlParser : Parser {
 	/// callers check both table_value_constructor() and DEFAULT().
 	/// </summary>
 	public class Merge_not_matchedContext : ParserRuleContext {
-		public ITerminalNode INSERT() { return GetToken(163, 0); }
+		public ITerminalNode INSERT() { return GetToken(TSqlParser.INSERT, 0); }
 		public Table_value_constructorContext table_value_constructor() {
 			return GetRuleContext<Table_value_constructorContext>(0);
 		}
-		public ITerminalNode DEFAULT() { return GetToken(90, 0); }
-		public ITerminalNode VALUES() { return GetToken(371, 0); }
+		public ITerminalNode DEFAULT() { return GetToken(TSqlParser.DEFAULT, 0); }
+		public ITerminalNode VALUES() { return GetToken(TSqlParser.VALUES, 0); }
 		public Column_name_listContext column_name_list() {
 			return GetRuleContext<Column_name_listContext>(0);
 		}
@@ -252,7 +247,7 @@ public partial class TSqlParser : Parser {
 			: base(parent, invokingState)
 		{
 		}
-		public override int RuleIndex { get { return 216; } }
+		public override int RuleIndex { get { return RULE_merge_not_matched; } }
 		public override TResult Accept<TResult>(IParseTreeVisitor<TResult> visitor) {
 			ITSqlParserVisitor<TResult> typedVisitor = visitor as ITSqlParserVisitor<TResult>;
 			if (typedVisitor != null) return typedVisitor.VisitMerge_not_matched(this);
@@ -266,14 +261,14 @@ public partial class TSqlParser : Parser {
 	/// </summary>
 	public class Delete_statementContext : ParserRuleContext {
 		public IToken cursor_var;
-		public ITerminalNode DELETE() { return GetToken(93, 0); }
+		public ITerminalNode DELETE() { return GetToken(TSqlParser.DELETE, 0); }
 		public Delete_statement_fromContext delete_statement_from() {
 			return GetRuleContext<Delete_statement_fromContext>(0);
 		}
 		public With_expressionContext with_expression() {
 			return GetRuleContext<With_expressionContext>(0);
 		}
-		public ITerminalNode TOP() { return GetToken(351, 0); }
+		public ITerminalNode TOP() { return GetToken(TSqlParser.TOP, 0); }
 		public ExpressionContext expression() {
 			return GetRuleContext<ExpressionContext>(0);
 		}
@@ -282,9 +277,9 @@ public partial class TSqlParser : Parser {
 		/// The FROM keyword may appear twice in one DELETE, so FROM(0) and FROM(1) are read
 		/// separately and the array may hold zero, one or two entries.
 		/// </summary>
-		public ITerminalNode[] FROM() { return GetTokens(140); }
+		public ITerminalNode[] FROM() { return GetTokens(TSqlParser.FROM); }
 		public ITerminalNode FROM(int i) {
-			return GetToken(140, i);
+			return GetToken(TSqlParser.FROM, i);
 		}
 		public Insert_with_table_hintsContext insert_with_table_hints() {
 			return GetRuleContext<Insert_with_table_hintsContext>(0);
@@ -295,7 +290,7 @@ public partial class TSqlParser : Parser {
 		public Table_sourcesContext table_sources() {
 			return GetRuleContext<Table_sourcesContext>(0);
 		}
-		public ITerminalNode WHERE() { return GetToken(378, 0); }
+		public ITerminalNode WHERE() { return GetToken(TSqlParser.WHERE, 0); }
 		public For_clauseContext for_clause() {
 			return GetRuleContext<For_clauseContext>(0);
 		}
@@ -305,9 +300,9 @@ public partial class TSqlParser : Parser {
 		public Search_conditionContext search_condition() {
 			return GetRuleContext<Search_conditionContext>(0);
 		}
-		public ITerminalNode CURRENT() { return GetToken(75, 0); }
-		public ITerminalNode OF() { return GetToken(227, 0); }
-		public ITerminalNode PERCENT() { return GetToken(247, 0); }
+		public ITerminalNode CURRENT() { return GetToken(TSqlParser.CURRENT, 0); }
+		public ITerminalNode OF() { return GetToken(TSqlParser.OF, 0); }
+		public ITerminalNode PERCENT() { return GetToken(TSqlParser.PERCENT, 0); }
 		public Cursor_nameContext cursor_name() {
 			return GetRuleContext<Cursor_nameContext>(0);
 		}
@@ -317,7 +312,7 @@ public partial class TSqlParser : Parser {
 			: base(parent, invokingState)
 		{
 		}
-		public override int RuleIndex { get { return 217; } }
+		public override int RuleIndex { get { return RULE_delete_statement; } }
 		public override TResult Accept<TResult>(IParseTreeVisitor<TResult> visitor) {
 			ITSqlParserVisitor<TResult> typedVisitor = visitor as ITSqlParserVisitor<TResult>;
 			if (typedVisitor != null) return typedVisitor.VisitDelete_statement(this);
@@ -345,7 +340,7 @@ public partial class TSqlParser : Parser {
 			: base(parent, invokingState)
 		{
 		}
-		public override int RuleIndex { get { return 218; } }
+		public override int RuleIndex { get { return RULE_delete_statement_from; } }
 		public override TResult Accept<TResult>(IParseTreeVisitor<TResult> visitor) {
 			ITSqlParserVisitor<TResult> typedVisitor = visitor as ITSqlParserVisitor<TResult>;
 			if (typedVisitor != null) return typedVisitor.VisitDelete_statement_from(this);
@@ -354,7 +349,7 @@ public partial class TSqlParser : Parser {
 	}
 
 	public class Insert_statementContext : ParserRuleContext {
-		public ITerminalNode INSERT() { return GetToken(163, 0); }
+		public ITerminalNode INSERT() { return GetToken(TSqlParser.INSERT, 0); }
 		public Insert_statement_valueContext insert_statement_value() {
 			return GetRuleContext<Insert_statement_valueContext>(0);
 		}
@@ -367,11 +362,11 @@ public partial class TSqlParser : Parser {
 		public With_expressionContext with_expression() {
 			return GetRuleContext<With_expressionContext>(0);
 		}
-		public ITerminalNode TOP() { return GetToken(351, 0); }
+		public ITerminalNode TOP() { return GetToken(TSqlParser.TOP, 0); }
 		public ExpressionContext expression() {
 			return GetRuleContext<ExpressionContext>(0);
 		}
-		public ITerminalNode INTO() { return GetToken(166, 0); }
+		public ITerminalNode INTO() { return GetToken(TSqlParser.INTO, 0); }
 		public Insert_with_table_hintsContext insert_with_table_hints() {
 			return GetRuleContext<Insert_with_table_hintsContext>(0);
 		}
@@ -387,12 +382,12 @@ public partial class TSqlParser : Parser {
 		public Option_clauseContext option_clause() {
 			return GetRuleContext<Option_clauseContext>(0);
 		}
-		public ITerminalNode PERCENT() { return GetToken(247, 0); }
+		public ITerminalNode PERCENT() { return GetToken(TSqlParser.PERCENT, 0); }
 		public Insert_statementContext(ParserRuleContext parent, int invokingState)
 			: base(parent, invokingState)
 		{
 		}
-		public override int RuleIndex { get { return 219; } }
+		public override int RuleIndex { get { return RULE_insert_statement; } }
 		public override TResult Accept<TResult>(IParseTreeVisitor<TResult> visitor) {
 			ITSqlParserVisitor<TResult> typedVisitor = visitor as ITSqlParserVisitor<TResult>;
 			if (typedVisitor != null) return typedVisitor.VisitInsert_statement(this);
@@ -414,13 +409,13 @@ public partial class TSqlParser : Parser {
 		public Execute_statementContext execute_statement() {
 			return GetRuleContext<Execute_statementContext>(0);
 		}
-		public ITerminalNode DEFAULT() { return GetToken(90, 0); }
-		public ITerminalNode VALUES() { return GetToken(371, 0); }
+		public ITerminalNode DEFAULT() { return GetToken(TSqlParser.DEFAULT, 0); }
+		public ITerminalNode VALUES() { return GetToken(TSqlParser.VALUES, 0); }
 		public Insert_statement_valueContext(ParserRuleContext parent, int invokingState)
 			: base(parent, invokingState)
 		{
 		}
-		public override int RuleIndex { get { return 220; } }
+		public override int RuleIndex { get { return RULE_insert_statement_value; } }
 		public override TResult Accept<TResult>(IParseTreeVisitor<TResult> visitor) {
 			ITSqlParserVisitor<TResult> typedVisitor = visitor as ITSqlParserVisitor<TResult>;
 			if (typedVisitor != null) return typedVisitor.VisitInsert_statement_value(this);
@@ -436,12 +431,12 @@ public partial class TSqlParser : Parser {
 		public IdContext table_variable;
 		public Search_conditionContext where;
 		public ITerminalNode RECEIVE() { return GetToken(TSqlParser.RECEIVE, 0); }
-		public ITerminalNode FROM() { return GetToken(140, 0); }
+		public ITerminalNode FROM() { return GetToken(TSqlParser.FROM, 0); }
 		public Full_table_nameContext full_table_name() {
 			return GetRuleContext<Full_table_nameContext>(0);
 		}
-		public ITerminalNode ALL() { return GetToken(4, 0); }
-		public ITerminalNode DISTINCT() { return GetToken(99, 0); }
+		public ITerminalNode ALL() { return GetToken(TSqlParser.ALL, 0); }
+		public ITerminalNode DISTINCT() { return GetToken(TSqlParser.DISTINCT, 0); }
 		public Top_clauseContext top_clause() {
 			return GetRuleContext<Top_clauseContext>(0);
 		}
@@ -459,11 +454,11 @@ public partial class TSqlParser : Parser {
 		public ExpressionContext expression(int i) {
 			return GetRuleContext<ExpressionContext>(i);
 		}
-		public ITerminalNode INTO() { return GetToken(166, 0); }
+		public ITerminalNode INTO() { return GetToken(TSqlParser.INTO, 0); }
 		public IdContext id() {
 			return GetRuleContext<IdContext>(0);
 		}
-		public ITerminalNode WHERE() { return GetToken(378, 0); }
+		public ITerminalNode WHERE() { return GetToken(TSqlParser.WHERE, 0); }
 		public Search_conditionContext search_condition() {
 			return GetRuleContext<Search_conditionContext>(0);
 		}
@@ -471,7 +466,7 @@ public partial class TSqlParser : Parser {
 			: base(parent, invokingState)
 		{
 		}
-		public override int RuleIndex { get { return 221; } }
+		public override int RuleIndex { get { return RULE_receive_statement; } }
 		public override TResult Accept<TResult>(IParseTreeVisitor<TResult> visitor) {
 			ITSqlParserVisitor<TResult> typedVisitor = visitor as ITSqlParserVisitor<TResult>;
 			if (typedVisitor != null) return typedVisitor.VisitReceive_statement(this);
@@ -503,7 +498,7 @@ public partial class TSqlParser : Parser {
 			: base(parent, invokingState)
 		{
 		}
-		public override int RuleIndex { get { return 222; } }
+		public override int RuleIndex { get { return RULE_select_statement; } }
 		public override TResult Accept<TResult>(IParseTreeVisitor<TResult> visitor) {
 			ITSqlParserVisitor<TResult> typedVisitor = visitor as ITSqlParserVisitor<TResult>;
 			if (typedVisitor != null) return typedVisitor.VisitSelect_statement(this);
@@ -523,7 +518,7 @@ public partial class TSqlParser : Parser {
 			: base(parent, invokingState)
 		{
 		}
-		public override int RuleIndex { get { return 223; } }
+		public override int RuleIndex { get { return RULE_time; } }
 		public override TResult Accept<TResult>(IParseTreeVisitor<TResult> visitor) {
 			ITSqlParserVisitor<TResult> typedVisitor = visitor as ITSqlParserVisitor<TResult>;
 			if (typedVisitor != null) return typedVisitor.VisitTime(this);
@@ -537,8 +532,8 @@ public partial class TSqlParser : Parser {
 		/// no cursor is used.
 		/// </summary>
 		public IToken cursor_var;
-		public ITerminalNode UPDATE() { return GetToken(365, 0); }
-		public ITerminalNode SET() { return GetToken(318, 0); }
+		public ITerminalNode UPDATE() { return GetToken(TSqlParser.UPDATE, 0); }
+		public ITerminalNode SET() { return GetToken(TSqlParser.SET, 0); }
 		public Update_elemContext[] update_elem() {
 			return GetRuleContexts<Update_elemContext>();
 		}
@@ -554,7 +549,7 @@ public partial class TSqlParser : Parser {
 		public With_expressionContext with_expression() {
 			return GetRuleContext<With_expressionContext>(0);
 		}
-		public ITerminalNode TOP() { return GetToken(351, 0); }
+		public ITerminalNode TOP() { return GetToken(TSqlParser.TOP, 0); }
 		public ExpressionContext expression() {
 			return GetRuleContext<ExpressionContext>(0);
 		}
@@ -564,11 +559,11 @@ public partial class TSqlParser : Parser {
 		public Output_clauseContext output_clause() {
 			return GetRuleContext<Output_clauseContext>(0);
 		}
-		public ITerminalNode FROM() { return GetToken(140, 0); }
+		public ITerminalNode FROM() { return GetToken(TSqlParser.FROM, 0); }
 		public Table_sourcesContext table_sources() {
 			return GetRuleContext<Table_sourcesContext>(0);
 		}
-		public ITerminalNode WHERE() { return GetToken(378, 0); }
+		public ITerminalNode WHERE() { return GetToken(TSqlParser.WHERE, 0); }
 		public For_clauseContext for_clause() {
 			return GetRuleContext<For_clauseContext>(0);
 		}
@@ -582,9 +577,9 @@ public partial class TSqlParser : Parser {
 		public Search_condition_listContext search_condition_list() {
 			return GetRuleContext<Search_condition_listContext>(0);
 		}
-		public ITerminalNode CURRENT() { return GetToken(75, 0); }
-		public ITerminalNode OF() { return GetToken(227, 0); }
-		public ITerminalNode PERCENT() { return GetToken(247, 0); }
+		public ITerminalNode CURRENT() { return GetToken(TSqlParser.CURRENT, 0); }
+		public ITerminalNode OF() { return GetToken(TSqlParser.OF, 0); }
+		public ITerminalNode PERCENT() { return GetToken(TSqlParser.PERCENT, 0); }
 		public Cursor_nameContext cursor_name() {
 			return GetRuleContext<Cursor_nameContext>(0);
 		}
@@ -594,7 +589,7 @@ public partial class TSqlParser : Parser {
 			: base(parent, invokingState)
 		{
 		}
-		public override int RuleIndex { get { return 224; } }
+		public override int RuleIndex { get { return RULE_update_statement; } }
 		public override TResult Accept<TResult>(IParseTreeVisitor<TResult> visitor) {
 			ITSqlParserVisitor<TResult> typedVisitor = visitor as ITSqlParserVisitor<TResult>;
 			if (typedVisitor != null) return typedVisitor.VisitUpdate_statement(this);
@@ -614,7 +609,7 @@ public partial class TSqlParser : Parser {
 		public Output_dml_list_elemContext output_dml_list_elem(int i) {
 			return GetRuleContext<Output_dml_list_elemContext>(i);
 		}
-		public ITerminalNode INTO() { return GetToken(166, 0); }
+		public ITerminalNode INTO() { return GetToken(TSqlParser.INTO, 0); }
 		public ITerminalNode LOCAL_ID() { return GetToken(TSqlParser.LOCAL_ID, 0); }
 		public Table_nameContext table_name() {
 			return GetRuleContext<Table_nameContext>(0);
@@ -626,7 +621,7 @@ public partial class TSqlParser : Parser {
 			: base(parent, invokingState)
 		{
 		}
-		public override int RuleIndex { get { return 225; } }
+		public override int RuleIndex { get { return RULE_output_clause; } }
 		public override TResult Accept<TResult>(IParseTreeVisitor<TResult> visitor) {
 			ITSqlParserVisitor<TResult> typedVisitor = visitor as ITSqlParserVisitor<TResult>;
 			if (typedVisitor != null) return typedVisitor.VisitOutput_clause(this);

@@ -29,8 +29,8 @@ namespace ConvertFromAccess.Antlr {
 		/// </summary>
 		public IdContext schema_name;
 		public IdContext aggregate_name;
-		public ITerminalNode DROP() { return GetToken(104, 0); }
-		public ITerminalNode AGGREGATE() { return GetToken(397, 0); }
+		public ITerminalNode DROP() { return GetToken(TSqlParser.DROP, 0); }
+		public ITerminalNode AGGREGATE() { return GetToken(TSqlParser.AGGREGATE, 0); }
 		public IdContext[] id() {
 			return GetRuleContexts<IdContext>();
 		}
@@ -40,14 +40,14 @@ namespace ConvertFromAccess.Antlr {
 		/// <summary>
 		/// IF, EXISTS and DOT each return null when that token is not a direct child of this node.
 		/// </summary>
-		public ITerminalNode IF() { return GetToken(154, 0); }
-		public ITerminalNode EXISTS() { return GetToken(120, 0); }
+		public ITerminalNode IF() { return GetToken(TSqlParser.IF, 0); }
+		public ITerminalNode EXISTS() { return GetToken(TSqlParser.EXISTS, 0); }
 		public ITerminalNode DOT() { return GetToken(TSqlParser.DOT, 0); }
 		public Drop_aggregateContext(ParserRuleContext parent, int invokingState)
 			: base(parent, invokingState)
 		{
 		}
-		public override int RuleIndex { get { return 27; } }
+		public override int RuleIndex { get { return RULE_drop_aggregate; } }
 		public override TResult Accept<TResult>(IParseTreeVisitor<TResult> visitor) {
 			ITSqlParserVisitor<TResult> typedVisitor = visitor as ITSqlParserVisitor<TResult>;
 			if (typedVisitor != null) return typedVisitor.VisitDrop_aggregate(this);

@@ -28,9 +28,9 @@ namespace ConvertFromAccess.Antlr {
 		/// tree and returns null if there is none.
 		/// </summary>
 		public IdContext rolename;
-		public ITerminalNode DROP() { return GetToken(104, 0); }
-		public ITerminalNode APPLICATION() { return GetToken(13, 0); }
-		public ITerminalNode ROLE() { return GetToken(291, 0); }
+		public ITerminalNode DROP() { return GetToken(TSqlParser.DROP, 0); }
+		public ITerminalNode APPLICATION() { return GetToken(TSqlParser.APPLICATION, 0); }
+		public ITerminalNode ROLE() { return GetToken(TSqlParser.ROLE, 0); }
 		public IdContext id() {
 			return GetRuleContext<IdContext>(0);
 		}
@@ -42,7 +42,7 @@ namespace ConvertFromAccess.Antlr {
 		/// RuleIndex must equal this rule's position in the parser's rule-name table. Tree printing
 		/// and error messages look the name up by it.
 		/// </summary>
-		public override int RuleIndex { get { return 28; } }
+		public override int RuleIndex { get { return RULE_drop_application_role; } }
 		public override TResult Accept<TResult>(IParseTreeVisitor<TResult> visitor) {
 			ITSqlParserVisitor<TResult> typedVisitor = visitor as ITSqlParserVisitor<TResult>;
 			if (typedVisitor != null) return typedVisitor.VisitDrop_application_role(this);

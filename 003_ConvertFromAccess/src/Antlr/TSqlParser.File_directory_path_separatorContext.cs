@@ -31,7 +31,7 @@ namespace ConvertFromAccess.Antlr {
 			: base(parent, invokingState)
 		{
 		}
-		public override int RuleIndex { get { return 51; } }
+		public override int RuleIndex { get { return RULE_file_directory_path_separator; } }
 		/// <summary>
 		/// Typed visitors get VisitFile_directory_path_separator, and other visitors continue into
 		/// the children.

@@ -23,10 +23,6 @@ namespace ConvertFromAccess.Antlr {
 
 	public partial class TSqlParser : Parser {
 	public partial class Local_driveContext : ParserRuleContext {
-		/// <summary>
-		/// DISK_DRIVE uses the named constant rather than a literal number, so it follows the lexer
-		/// vocabulary.
-		/// </summary>
 		public ITerminalNode DISK_DRIVE() { return GetToken(TSqlParser.DISK_DRIVE, 0); }
 		public Local_driveContext(ParserRuleContext parent, int invokingState)
 			: base(parent, invokingState)
@@ -36,7 +32,7 @@ namespace ConvertFromAccess.Antlr {
 		/// With no Accept override, every visitor reaches this node through the inherited Accept,
 		/// which calls VisitChildren.
 		/// </summary>
-		public override int RuleIndex { get { return 53; } }
+		public override int RuleIndex { get { return RULE_local_drive; } }
 	}
 	}
 }

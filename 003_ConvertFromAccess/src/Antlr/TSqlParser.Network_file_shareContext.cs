@@ -40,7 +40,7 @@ namespace ConvertFromAccess.Antlr {
 			: base(parent, invokingState)
 		{
 		}
-		public override int RuleIndex { get { return 47; } }
+		public override int RuleIndex { get { return RULE_network_file_share; } }
 		public override TResult Accept<TResult>(IParseTreeVisitor<TResult> visitor) {
 			ITSqlParserVisitor<TResult> typedVisitor = visitor as ITSqlParserVisitor<TResult>;
 			if (typedVisitor != null) return typedVisitor.VisitNetwork_file_share(this);

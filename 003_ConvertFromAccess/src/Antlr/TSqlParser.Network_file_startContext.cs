@@ -23,16 +23,12 @@ namespace ConvertFromAccess.Antlr {
 
 	public partial class TSqlParser : Parser {
 	public partial class Network_file_startContext : ParserRuleContext {
-		/// <summary>
-		/// This node holds only the DOUBLE_BACK_SLASH token, looked up by literal type 102. Null
-		/// means the token is not a direct child here.
-		/// </summary>
-		public ITerminalNode DOUBLE_BACK_SLASH() { return GetToken(102, 0); }
+		public ITerminalNode DOUBLE_BACK_SLASH() { return GetToken(TSqlParser.DOUBLE_BACK_SLASH, 0); }
 		public Network_file_startContext(ParserRuleContext parent, int invokingState)
 			: base(parent, invokingState)
 		{
 		}
-		public override int RuleIndex { get { return 49; } }
+		public override int RuleIndex { get { return RULE_network_file_start; } }
 		public override TResult Accept<TResult>(IParseTreeVisitor<TResult> visitor) {
 			ITSqlParserVisitor<TResult> typedVisitor = visitor as ITSqlParserVisitor<TResult>;
 			if (typedVisitor != null) return typedVisitor.VisitNetwork_file_start(this);

@@ -18,7 +18,7 @@ namespace ConvertFromAccess.Antlr
                 : base(parent, invokingState)
             {
             }
-            public override int RuleIndex { get { return 332; } }
+            public override int RuleIndex { get { return RULE_grant_permission; } }
             public override TResult Accept<TResult>(IParseTreeVisitor<TResult> visitor)
             {
                 ITSqlParserVisitor<TResult> typedVisitor = visitor as ITSqlParserVisitor<TResult>;
@@ -30,7 +30,7 @@ namespace ConvertFromAccess.Antlr
         public class Set_statementContext : ParserRuleContext
         {
             public IdContext member_name;
-            public ITerminalNode SET() { return GetToken(318, 0); }
+            public ITerminalNode SET() { return GetToken(TSqlParser.SET, 0); }
             public ITerminalNode LOCAL_ID() { return GetToken(TSqlParser.LOCAL_ID, 0); }
             public ExpressionContext expression()
             {
@@ -44,16 +44,16 @@ namespace ConvertFromAccess.Antlr
             {
                 return GetRuleContext<Assignment_operatorContext>(0);
             }
-            public ITerminalNode CURSOR() { return GetToken(80, 0); }
+            public ITerminalNode CURSOR() { return GetToken(TSqlParser.CURSOR, 0); }
             public Declare_set_cursor_commonContext declare_set_cursor_common()
             {
                 return GetRuleContext<Declare_set_cursor_commonContext>(0);
             }
-            public ITerminalNode FOR() { return GetToken(134, 0); }
-            public ITerminalNode READ() { return GetToken(268, 0); }
+            public ITerminalNode FOR() { return GetToken(TSqlParser.FOR, 0); }
+            public ITerminalNode READ() { return GetToken(TSqlParser.READ, 0); }
             public ITerminalNode ONLY() { return GetToken(TSqlParser.ONLY, 0); }
-            public ITerminalNode UPDATE() { return GetToken(365, 0); }
-            public ITerminalNode OF() { return GetToken(227, 0); }
+            public ITerminalNode UPDATE() { return GetToken(TSqlParser.UPDATE, 0); }
+            public ITerminalNode OF() { return GetToken(TSqlParser.OF, 0); }
             public Column_name_listContext column_name_list()
             {
                 return GetRuleContext<Column_name_listContext>(0);
@@ -66,7 +66,7 @@ namespace ConvertFromAccess.Antlr
                 : base(parent, invokingState)
             {
             }
-            public override int RuleIndex { get { return 333; } }
+            public override int RuleIndex { get { return RULE_set_statement; } }
             public override TResult Accept<TResult>(IParseTreeVisitor<TResult> visitor)
             {
                 ITSqlParserVisitor<TResult> typedVisitor = visitor as ITSqlParserVisitor<TResult>;
@@ -77,31 +77,31 @@ namespace ConvertFromAccess.Antlr
 
         public class Transaction_statementContext : ParserRuleContext
         {
-            public ITerminalNode BEGIN() { return GetToken(26, 0); }
-            public ITerminalNode DISTRIBUTED() { return GetToken(100, 0); }
-            public ITerminalNode TRAN() { return GetToken(353, 0); }
-            public ITerminalNode TRANSACTION() { return GetToken(354, 0); }
+            public ITerminalNode BEGIN() { return GetToken(TSqlParser.BEGIN, 0); }
+            public ITerminalNode DISTRIBUTED() { return GetToken(TSqlParser.DISTRIBUTED, 0); }
+            public ITerminalNode TRAN() { return GetToken(TSqlParser.TRAN, 0); }
+            public ITerminalNode TRANSACTION() { return GetToken(TSqlParser.TRANSACTION, 0); }
             public IdContext id()
             {
                 return GetRuleContext<IdContext>(0);
             }
             public ITerminalNode LOCAL_ID() { return GetToken(TSqlParser.LOCAL_ID, 0); }
-            public ITerminalNode WITH() { return GetToken(381, 0); }
+            public ITerminalNode WITH() { return GetToken(TSqlParser.WITH, 0); }
             public ITerminalNode MARK() { return GetToken(TSqlParser.MARK, 0); }
             public ITerminalNode STRING() { return GetToken(TSqlParser.STRING, 0); }
-            public ITerminalNode COMMIT() { return GetToken(58, 0); }
-            public ITerminalNode DELAYED_DURABILITY() { return GetToken(473, 0); }
+            public ITerminalNode COMMIT() { return GetToken(TSqlParser.COMMIT, 0); }
+            public ITerminalNode DELAYED_DURABILITY() { return GetToken(TSqlParser.DELAYED_DURABILITY, 0); }
             public ITerminalNode EQUAL() { return GetToken(TSqlParser.EQUAL, 0); }
-            public ITerminalNode OFF() { return GetToken(228, 0); }
-            public ITerminalNode ON() { return GetToken(231, 0); }
+            public ITerminalNode OFF() { return GetToken(TSqlParser.OFF, 0); }
+            public ITerminalNode ON() { return GetToken(TSqlParser.ON, 0); }
             public ITerminalNode WORK() { return GetToken(TSqlParser.WORK, 0); }
-            public ITerminalNode ROLLBACK() { return GetToken(290, 0); }
-            public ITerminalNode SAVE() { return GetToken(302, 0); }
+            public ITerminalNode ROLLBACK() { return GetToken(TSqlParser.ROLLBACK, 0); }
+            public ITerminalNode SAVE() { return GetToken(TSqlParser.SAVE, 0); }
             public Transaction_statementContext(ParserRuleContext parent, int invokingState)
                 : base(parent, invokingState)
             {
             }
-            public override int RuleIndex { get { return 334; } }
+            public override int RuleIndex { get { return RULE_transaction_statement; } }
             public override TResult Accept<TResult>(IParseTreeVisitor<TResult> visitor)
             {
                 ITSqlParserVisitor<TResult> typedVisitor = visitor as ITSqlParserVisitor<TResult>;
@@ -119,7 +119,7 @@ namespace ConvertFromAccess.Antlr
                 : base(parent, invokingState)
             {
             }
-            public override int RuleIndex { get { return 335; } }
+            public override int RuleIndex { get { return RULE_go_statement; } }
             public override TResult Accept<TResult>(IParseTreeVisitor<TResult> visitor)
             {
                 ITSqlParserVisitor<TResult> typedVisitor = visitor as ITSqlParserVisitor<TResult>;
@@ -131,7 +131,7 @@ namespace ConvertFromAccess.Antlr
         public class Use_statementContext : ParserRuleContext
         {
             public IdContext database;
-            public ITerminalNode USE() { return GetToken(368, 0); }
+            public ITerminalNode USE() { return GetToken(TSqlParser.USE, 0); }
             public IdContext id()
             {
                 return GetRuleContext<IdContext>(0);
@@ -140,7 +140,7 @@ namespace ConvertFromAccess.Antlr
                 : base(parent, invokingState)
             {
             }
-            public override int RuleIndex { get { return 336; } }
+            public override int RuleIndex { get { return RULE_use_statement; } }
             public override TResult Accept<TResult>(IParseTreeVisitor<TResult> visitor)
             {
                 ITSqlParserVisitor<TResult> typedVisitor = visitor as ITSqlParserVisitor<TResult>;
@@ -152,13 +152,13 @@ namespace ConvertFromAccess.Antlr
         public class Setuser_statementContext : ParserRuleContext
         {
             public IToken user;
-            public ITerminalNode SETUSER() { return GetToken(319, 0); }
+            public ITerminalNode SETUSER() { return GetToken(TSqlParser.SETUSER, 0); }
             public ITerminalNode STRING() { return GetToken(TSqlParser.STRING, 0); }
             public Setuser_statementContext(ParserRuleContext parent, int invokingState)
                 : base(parent, invokingState)
             {
             }
-            public override int RuleIndex { get { return 337; } }
+            public override int RuleIndex { get { return RULE_setuser_statement; } }
             public override TResult Accept<TResult>(IParseTreeVisitor<TResult> visitor)
             {
                 ITSqlParserVisitor<TResult> typedVisitor = visitor as ITSqlParserVisitor<TResult>;
@@ -170,7 +170,7 @@ namespace ConvertFromAccess.Antlr
         public class Dbcc_clauseContext : ParserRuleContext
         {
             public Simple_idContext name;
-            public ITerminalNode DBCC() { return GetToken(87, 0); }
+            public ITerminalNode DBCC() { return GetToken(TSqlParser.DBCC, 0); }
             public Simple_idContext simple_id()
             {
                 return GetRuleContext<Simple_idContext>(0);
@@ -179,7 +179,7 @@ namespace ConvertFromAccess.Antlr
             {
                 return GetRuleContext<Expression_listContext>(0);
             }
-            public ITerminalNode WITH() { return GetToken(381, 0); }
+            public ITerminalNode WITH() { return GetToken(TSqlParser.WITH, 0); }
             public Dbcc_optionsContext dbcc_options()
             {
                 return GetRuleContext<Dbcc_optionsContext>(0);
@@ -188,7 +188,7 @@ namespace ConvertFromAccess.Antlr
                 : base(parent, invokingState)
             {
             }
-            public override int RuleIndex { get { return 338; } }
+            public override int RuleIndex { get { return RULE_dbcc_clause; } }
             public override TResult Accept<TResult>(IParseTreeVisitor<TResult> visitor)
             {
                 ITSqlParserVisitor<TResult> typedVisitor = visitor as ITSqlParserVisitor<TResult>;
@@ -211,7 +211,7 @@ namespace ConvertFromAccess.Antlr
                 : base(parent, invokingState)
             {
             }
-            public override int RuleIndex { get { return 339; } }
+            public override int RuleIndex { get { return RULE_dbcc_options; } }
             public override TResult Accept<TResult>(IParseTreeVisitor<TResult> visitor)
             {
                 ITSqlParserVisitor<TResult> typedVisitor = visitor as ITSqlParserVisitor<TResult>;
@@ -223,9 +223,9 @@ namespace ConvertFromAccess.Antlr
         public class Execute_clauseContext : ParserRuleContext
         {
             public IToken clause;
-            public ITerminalNode EXECUTE() { return GetToken(119, 0); }
-            public ITerminalNode AS() { return GetToken(14, 0); }
-            public ITerminalNode CALLER() { return GetToken(431, 0); }
+            public ITerminalNode EXECUTE() { return GetToken(TSqlParser.EXECUTE, 0); }
+            public ITerminalNode AS() { return GetToken(TSqlParser.AS, 0); }
+            public ITerminalNode CALLER() { return GetToken(TSqlParser.CALLER, 0); }
             public ITerminalNode SELF() { return GetToken(TSqlParser.SELF, 0); }
             public ITerminalNode OWNER() { return GetToken(TSqlParser.OWNER, 0); }
             public ITerminalNode STRING() { return GetToken(TSqlParser.STRING, 0); }
@@ -233,7 +233,7 @@ namespace ConvertFromAccess.Antlr
                 : base(parent, invokingState)
             {
             }
-            public override int RuleIndex { get { return 340; } }
+            public override int RuleIndex { get { return RULE_execute_clause; } }
             public override TResult Accept<TResult>(IParseTreeVisitor<TResult> visitor)
             {
                 ITSqlParserVisitor<TResult> typedVisitor = visitor as ITSqlParserVisitor<TResult>;
@@ -249,7 +249,7 @@ namespace ConvertFromAccess.Antlr
             {
                 return GetRuleContext<Data_typeContext>(0);
             }
-            public ITerminalNode AS() { return GetToken(14, 0); }
+            public ITerminalNode AS() { return GetToken(TSqlParser.AS, 0); }
             public ExpressionContext expression()
             {
                 return GetRuleContext<ExpressionContext>(0);
@@ -258,7 +258,7 @@ namespace ConvertFromAccess.Antlr
                 : base(parent, invokingState)
             {
             }
-            public override int RuleIndex { get { return 341; } }
+            public override int RuleIndex { get { return RULE_declare_local; } }
             public override TResult Accept<TResult>(IParseTreeVisitor<TResult> visitor)
             {
                 ITSqlParserVisitor<TResult> typedVisitor = visitor as ITSqlParserVisitor<TResult>;
@@ -269,7 +269,7 @@ namespace ConvertFromAccess.Antlr
 
         public class Table_type_definitionContext : ParserRuleContext
         {
-            public ITerminalNode TABLE() { return GetToken(343, 0); }
+            public ITerminalNode TABLE() { return GetToken(TSqlParser.TABLE, 0); }
             public Column_def_table_constraintsContext column_def_table_constraints()
             {
                 return GetRuleContext<Column_def_table_constraintsContext>(0);
@@ -278,7 +278,7 @@ namespace ConvertFromAccess.Antlr
                 : base(parent, invokingState)
             {
             }
-            public override int RuleIndex { get { return 342; } }
+            public override int RuleIndex { get { return RULE_table_type_definition; } }
             public override TResult Accept<TResult>(IParseTreeVisitor<TResult> visitor)
             {
                 ITSqlParserVisitor<TResult> typedVisitor = visitor as ITSqlParserVisitor<TResult>;
@@ -294,13 +294,13 @@ namespace ConvertFromAccess.Antlr
             {
                 return GetRuleContext<Xml_schema_collectionContext>(0);
             }
-            public ITerminalNode CONTENT() { return GetToken(447, 0); }
+            public ITerminalNode CONTENT() { return GetToken(TSqlParser.CONTENT, 0); }
             public ITerminalNode DOCUMENT() { return GetToken(TSqlParser.DOCUMENT, 0); }
             public Xml_type_definitionContext(ParserRuleContext parent, int invokingState)
                 : base(parent, invokingState)
             {
             }
-            public override int RuleIndex { get { return 343; } }
+            public override int RuleIndex { get { return RULE_xml_type_definition; } }
             public override TResult Accept<TResult>(IParseTreeVisitor<TResult> visitor)
             {
                 ITSqlParserVisitor<TResult> typedVisitor = visitor as ITSqlParserVisitor<TResult>;
@@ -320,7 +320,7 @@ namespace ConvertFromAccess.Antlr
                 : base(parent, invokingState)
             {
             }
-            public override int RuleIndex { get { return 344; } }
+            public override int RuleIndex { get { return RULE_xml_schema_collection; } }
             public override TResult Accept<TResult>(IParseTreeVisitor<TResult> visitor)
             {
                 ITSqlParserVisitor<TResult> typedVisitor = visitor as ITSqlParserVisitor<TResult>;
@@ -343,7 +343,7 @@ namespace ConvertFromAccess.Antlr
                 : base(parent, invokingState)
             {
             }
-            public override int RuleIndex { get { return 345; } }
+            public override int RuleIndex { get { return RULE_column_def_table_constraints; } }
             public override TResult Accept<TResult>(IParseTreeVisitor<TResult> visitor)
             {
                 ITSqlParserVisitor<TResult> typedVisitor = visitor as ITSqlParserVisitor<TResult>;
@@ -370,7 +370,7 @@ namespace ConvertFromAccess.Antlr
                 : base(parent, invokingState)
             {
             }
-            public override int RuleIndex { get { return 346; } }
+            public override int RuleIndex { get { return RULE_column_def_table_constraint; } }
             public override TResult Accept<TResult>(IParseTreeVisitor<TResult> visitor)
             {
                 ITSqlParserVisitor<TResult> typedVisitor = visitor as ITSqlParserVisitor<TResult>;
@@ -396,12 +396,12 @@ namespace ConvertFromAccess.Antlr
             {
                 return GetRuleContext<Data_typeContext>(0);
             }
-            public ITerminalNode AS() { return GetToken(14, 0); }
+            public ITerminalNode AS() { return GetToken(TSqlParser.AS, 0); }
             public ExpressionContext expression()
             {
                 return GetRuleContext<ExpressionContext>(0);
             }
-            public ITerminalNode COLLATE() { return GetToken(55, 0); }
+            public ITerminalNode COLLATE() { return GetToken(TSqlParser.COLLATE, 0); }
             public Null_notnullContext null_notnull()
             {
                 return GetRuleContext<Null_notnullContext>(0);
@@ -414,8 +414,8 @@ namespace ConvertFromAccess.Antlr
             {
                 return GetRuleContext<Null_or_defaultContext>(i);
             }
-            public ITerminalNode IDENTITY() { return GetToken(151, 0); }
-            public ITerminalNode ROWGUIDCOL() { return GetToken(293, 0); }
+            public ITerminalNode IDENTITY() { return GetToken(TSqlParser.IDENTITY, 0); }
+            public ITerminalNode ROWGUIDCOL() { return GetToken(TSqlParser.ROWGUIDCOL, 0); }
             public Column_constraintContext[] column_constraint()
             {
                 return GetRuleContexts<Column_constraintContext>();
@@ -424,10 +424,10 @@ namespace ConvertFromAccess.Antlr
             {
                 return GetRuleContext<Column_constraintContext>(i);
             }
-            public ITerminalNode CONSTRAINT() { return GetToken(61, 0); }
-            public ITerminalNode NOT() { return GetToken(221, 0); }
-            public ITerminalNode FOR() { return GetToken(134, 0); }
-            public ITerminalNode REPLICATION() { return GetToken(276, 0); }
+            public ITerminalNode CONSTRAINT() { return GetToken(TSqlParser.CONSTRAINT, 0); }
+            public ITerminalNode NOT() { return GetToken(TSqlParser.NOT, 0); }
+            public ITerminalNode FOR() { return GetToken(TSqlParser.FOR, 0); }
+            public ITerminalNode REPLICATION() { return GetToken(TSqlParser.REPLICATION, 0); }
             public ITerminalNode[] DECIMAL() { return GetTokens(TSqlParser.DECIMAL); }
             public ITerminalNode DECIMAL(int i)
             {
@@ -437,7 +437,7 @@ namespace ConvertFromAccess.Antlr
                 : base(parent, invokingState)
             {
             }
-            public override int RuleIndex { get { return 347; } }
+            public override int RuleIndex { get { return RULE_column_definition; } }
             public override TResult Accept<TResult>(IParseTreeVisitor<TResult> visitor)
             {
                 ITSqlParserVisitor<TResult> typedVisitor = visitor as ITSqlParserVisitor<TResult>;
@@ -456,15 +456,15 @@ namespace ConvertFromAccess.Antlr
             {
                 return GetRuleContext<ExpressionContext>(0);
             }
-            public ITerminalNode COMPUTE() { return GetToken(59, 0); }
-            public ITerminalNode AS() { return GetToken(14, 0); }
+            public ITerminalNode COMPUTE() { return GetToken(TSqlParser.COMPUTE, 0); }
+            public ITerminalNode AS() { return GetToken(TSqlParser.AS, 0); }
             public ITerminalNode MATERIALIZED() { return GetToken(TSqlParser.MATERIALIZED, 0); }
-            public ITerminalNode NOT() { return GetToken(221, 0); }
+            public ITerminalNode NOT() { return GetToken(TSqlParser.NOT, 0); }
             public Materialized_column_definitionContext(ParserRuleContext parent, int invokingState)
                 : base(parent, invokingState)
             {
             }
-            public override int RuleIndex { get { return 348; } }
+            public override int RuleIndex { get { return RULE_materialized_column_definition; } }
             public override TResult Accept<TResult>(IParseTreeVisitor<TResult> visitor)
             {
                 ITSqlParserVisitor<TResult> typedVisitor = visitor as ITSqlParserVisitor<TResult>;
@@ -477,12 +477,12 @@ namespace ConvertFromAccess.Antlr
         {
             public IdContext constraint;
             public Column_name_listContext pk;
-            public ITerminalNode CHECK() { return GetToken(46, 0); }
+            public ITerminalNode CHECK() { return GetToken(TSqlParser.CHECK, 0); }
             public Search_conditionContext search_condition()
             {
                 return GetRuleContext<Search_conditionContext>(0);
             }
-            public ITerminalNode REFERENCES() { return GetToken(272, 0); }
+            public ITerminalNode REFERENCES() { return GetToken(TSqlParser.REFERENCES, 0); }
             public Table_nameContext table_name()
             {
                 return GetRuleContext<Table_nameContext>(0);
@@ -491,7 +491,7 @@ namespace ConvertFromAccess.Antlr
             {
                 return GetRuleContext<Null_notnullContext>(0);
             }
-            public ITerminalNode CONSTRAINT() { return GetToken(61, 0); }
+            public ITerminalNode CONSTRAINT() { return GetToken(TSqlParser.CONSTRAINT, 0); }
             public Column_name_listContext column_name_list()
             {
                 return GetRuleContext<Column_name_listContext>(0);
@@ -500,9 +500,9 @@ namespace ConvertFromAccess.Antlr
             {
                 return GetRuleContext<IdContext>(0);
             }
-            public ITerminalNode PRIMARY() { return GetToken(258, 0); }
-            public ITerminalNode KEY() { return GetToken(173, 0); }
-            public ITerminalNode UNIQUE() { return GetToken(361, 0); }
+            public ITerminalNode PRIMARY() { return GetToken(TSqlParser.PRIMARY, 0); }
+            public ITerminalNode KEY() { return GetToken(TSqlParser.KEY, 0); }
+            public ITerminalNode UNIQUE() { return GetToken(TSqlParser.UNIQUE, 0); }
             public ClusteredContext clustered()
             {
                 return GetRuleContext<ClusteredContext>(0);
@@ -511,10 +511,10 @@ namespace ConvertFromAccess.Antlr
             {
                 return GetRuleContext<Index_optionsContext>(0);
             }
-            public ITerminalNode NOT() { return GetToken(221, 0); }
-            public ITerminalNode FOR() { return GetToken(134, 0); }
-            public ITerminalNode REPLICATION() { return GetToken(276, 0); }
-            public ITerminalNode FOREIGN() { return GetToken(137, 0); }
+            public ITerminalNode NOT() { return GetToken(TSqlParser.NOT, 0); }
+            public ITerminalNode FOR() { return GetToken(TSqlParser.FOR, 0); }
+            public ITerminalNode REPLICATION() { return GetToken(TSqlParser.REPLICATION, 0); }
+            public ITerminalNode FOREIGN() { return GetToken(TSqlParser.FOREIGN, 0); }
             public On_deleteContext on_delete()
             {
                 return GetRuleContext<On_deleteContext>(0);
@@ -527,7 +527,7 @@ namespace ConvertFromAccess.Antlr
                 : base(parent, invokingState)
             {
             }
-            public override int RuleIndex { get { return 349; } }
+            public override int RuleIndex { get { return RULE_column_constraint; } }
             public override TResult Accept<TResult>(IParseTreeVisitor<TResult> visitor)
             {
                 ITSqlParserVisitor<TResult> typedVisitor = visitor as ITSqlParserVisitor<TResult>;
@@ -545,13 +545,13 @@ namespace ConvertFromAccess.Antlr
             {
                 return GetRuleContext<Column_name_list_with_orderContext>(0);
             }
-            public ITerminalNode CHECK() { return GetToken(46, 0); }
+            public ITerminalNode CHECK() { return GetToken(TSqlParser.CHECK, 0); }
             public Search_conditionContext search_condition()
             {
                 return GetRuleContext<Search_conditionContext>(0);
             }
-            public ITerminalNode DEFAULT() { return GetToken(90, 0); }
-            public ITerminalNode FOR() { return GetToken(134, 0); }
+            public ITerminalNode DEFAULT() { return GetToken(TSqlParser.DEFAULT, 0); }
+            public ITerminalNode FOR() { return GetToken(TSqlParser.FOR, 0); }
             public IdContext[] id()
             {
                 return GetRuleContexts<IdContext>();
@@ -560,14 +560,14 @@ namespace ConvertFromAccess.Antlr
             {
                 return GetRuleContext<IdContext>(i);
             }
-            public ITerminalNode FOREIGN() { return GetToken(137, 0); }
-            public ITerminalNode KEY() { return GetToken(173, 0); }
-            public ITerminalNode REFERENCES() { return GetToken(272, 0); }
+            public ITerminalNode FOREIGN() { return GetToken(TSqlParser.FOREIGN, 0); }
+            public ITerminalNode KEY() { return GetToken(TSqlParser.KEY, 0); }
+            public ITerminalNode REFERENCES() { return GetToken(TSqlParser.REFERENCES, 0); }
             public Table_nameContext table_name()
             {
                 return GetRuleContext<Table_nameContext>(0);
             }
-            public ITerminalNode CONSTRAINT() { return GetToken(61, 0); }
+            public ITerminalNode CONSTRAINT() { return GetToken(TSqlParser.CONSTRAINT, 0); }
             public Column_name_listContext[] column_name_list()
             {
                 return GetRuleContexts<Column_name_listContext>();
@@ -576,8 +576,8 @@ namespace ConvertFromAccess.Antlr
             {
                 return GetRuleContext<Column_name_listContext>(i);
             }
-            public ITerminalNode PRIMARY() { return GetToken(258, 0); }
-            public ITerminalNode UNIQUE() { return GetToken(361, 0); }
+            public ITerminalNode PRIMARY() { return GetToken(TSqlParser.PRIMARY, 0); }
+            public ITerminalNode UNIQUE() { return GetToken(TSqlParser.UNIQUE, 0); }
             public ClusteredContext clustered()
             {
                 return GetRuleContext<ClusteredContext>(0);
@@ -586,9 +586,9 @@ namespace ConvertFromAccess.Antlr
             {
                 return GetRuleContext<Index_optionsContext>(0);
             }
-            public ITerminalNode ON() { return GetToken(231, 0); }
-            public ITerminalNode NOT() { return GetToken(221, 0); }
-            public ITerminalNode REPLICATION() { return GetToken(276, 0); }
+            public ITerminalNode ON() { return GetToken(TSqlParser.ON, 0); }
+            public ITerminalNode NOT() { return GetToken(TSqlParser.NOT, 0); }
+            public ITerminalNode REPLICATION() { return GetToken(TSqlParser.REPLICATION, 0); }
             public ITerminalNode[] STRING() { return GetTokens(TSqlParser.STRING); }
             public ITerminalNode STRING(int i)
             {

@@ -18,22 +18,17 @@ namespace ConvertFromAccess.Antlr
             public ITerminalNode QUEUE_DELAY(int i) {
                 return GetToken(TSqlParser.QUEUE_DELAY, i);
             }
-            /// <summary>
-            /// The literal is a token type that must match the lexer's numbering exactly. If the
-            /// grammar is regenerated and types shift, this keeps compiling but silently returns
-            /// the wrong token or null.
-            /// </summary>
-            public ITerminalNode[] ON_FAILURE() { return GetTokens(232); }
+            public ITerminalNode[] ON_FAILURE() { return GetTokens(TSqlParser.ON_FAILURE); }
             public ITerminalNode ON_FAILURE(int i) {
-                return GetToken(232, i);
+                return GetToken(TSqlParser.ON_FAILURE, i);
             }
-            public ITerminalNode[] STATE() { return GetTokens(332); }
+            public ITerminalNode[] STATE() { return GetTokens(TSqlParser.STATE); }
             public ITerminalNode STATE(int i) {
-                return GetToken(332, i);
+                return GetToken(TSqlParser.STATE, i);
             }
-            public ITerminalNode[] AUDIT_GUID() { return GetTokens(411); }
+            public ITerminalNode[] AUDIT_GUID() { return GetTokens(TSqlParser.AUDIT_GUID); }
             public ITerminalNode AUDIT_GUID(int i) {
-                return GetToken(411, i);
+                return GetToken(TSqlParser.AUDIT_GUID, i);
             }
             /// <summary>
             /// Numbers from every option sit in one list in source order, whichever option they
@@ -52,27 +47,27 @@ namespace ConvertFromAccess.Antlr
             /// Single accessors always read index 0, so they return the first match or null. Code
             /// that needs a later AND or OR must work from the children list.
             /// </summary>
-            public ITerminalNode AND() { return GetToken(9, 0); }
-            public ITerminalNode OR() { return GetToken(239, 0); }
-            public ITerminalNode[] CONTINUE() { return GetTokens(66); }
+            public ITerminalNode AND() { return GetToken(TSqlParser.AND, 0); }
+            public ITerminalNode OR() { return GetToken(TSqlParser.OR, 0); }
+            public ITerminalNode[] CONTINUE() { return GetTokens(TSqlParser.CONTINUE); }
             public ITerminalNode CONTINUE(int i) {
-                return GetToken(66, i);
+                return GetToken(TSqlParser.CONTINUE, i);
             }
-            public ITerminalNode[] SHUTDOWN() { return GetTokens(320); }
+            public ITerminalNode[] SHUTDOWN() { return GetTokens(TSqlParser.SHUTDOWN); }
             public ITerminalNode SHUTDOWN(int i) {
-                return GetToken(320, i);
+                return GetToken(TSqlParser.SHUTDOWN, i);
             }
             public ITerminalNode[] FAIL_OPERATION() { return GetTokens(TSqlParser.FAIL_OPERATION); }
             public ITerminalNode FAIL_OPERATION(int i) {
                 return GetToken(TSqlParser.FAIL_OPERATION, i);
             }
-            public ITerminalNode[] ON() { return GetTokens(231); }
+            public ITerminalNode[] ON() { return GetTokens(TSqlParser.ON); }
             public ITerminalNode ON(int i) {
-                return GetToken(231, i);
+                return GetToken(TSqlParser.ON, i);
             }
-            public ITerminalNode[] OFF() { return GetTokens(228); }
+            public ITerminalNode[] OFF() { return GetTokens(TSqlParser.OFF); }
             public ITerminalNode OFF(int i) {
-                return GetToken(228, i);
+                return GetToken(TSqlParser.OFF, i);
             }
             /// <summary>
             /// GREATER and LESS are looked up as separate tokens. A comparison written as two
@@ -84,7 +79,7 @@ namespace ConvertFromAccess.Antlr
             public ITerminalNode COMMA(int i) {
                 return GetToken(TSqlParser.COMMA, i);
             }
-            public ITerminalNode NOT() { return GetToken(221, 0); }
+            public ITerminalNode NOT() { return GetToken(TSqlParser.NOT, 0); }
             public ITerminalNode EXCLAMATION() { return GetToken(TSqlParser.EXCLAMATION, 0); }
             public ITerminalNode[] FILEPATH() { return GetTokens(TSqlParser.FILEPATH); }
             public ITerminalNode FILEPATH(int i) {
@@ -139,7 +134,7 @@ namespace ConvertFromAccess.Antlr
             /// The rule index must match the parser's rule-name table. A wrong value mislabels the
             /// node in trees, listeners and error messages.
             /// </summary>
-            public override int RuleIndex { get { return 186; } }
+            public override int RuleIndex { get { return RULE_create_server_audit; } }
             /// <summary>
             /// Visitors that do not implement the typed interface still walk the subtree through
             /// VisitChildren, so generic visitors reach nested nodes without special cases.
@@ -163,16 +158,16 @@ namespace ConvertFromAccess.Antlr
             /// Use id() to reach every occurrence.
             /// </summary>
             public IdContext audit_action_group_name;
-            public ITerminalNode ALTER() { return GetToken(8, 0); }
-            public ITerminalNode[] SERVER() { return GetTokens(312); }
+            public ITerminalNode ALTER() { return GetToken(TSqlParser.ALTER, 0); }
+            public ITerminalNode[] SERVER() { return GetTokens(TSqlParser.SERVER); }
             public ITerminalNode SERVER(int i) {
-                return GetToken(312, i);
+                return GetToken(TSqlParser.SERVER, i);
             }
-            public ITerminalNode[] AUDIT() { return GetTokens(410); }
+            public ITerminalNode[] AUDIT() { return GetTokens(TSqlParser.AUDIT); }
             public ITerminalNode AUDIT(int i) {
-                return GetToken(410, i);
+                return GetToken(TSqlParser.AUDIT, i);
             }
-            public ITerminalNode SPECIFICATION() { return GetToken(326, 0); }
+            public ITerminalNode SPECIFICATION() { return GetToken(TSqlParser.SPECIFICATION, 0); }
             /// <summary>
             /// The list holds every IdContext child in order, whatever its label. It is empty,
             /// never null, when there are none.
@@ -187,7 +182,7 @@ namespace ConvertFromAccess.Antlr
             public IdContext id(int i) {
                 return GetRuleContext<IdContext>(i);
             }
-            public ITerminalNode FOR() { return GetToken(134, 0); }
+            public ITerminalNode FOR() { return GetToken(TSqlParser.FOR, 0); }
             /// <summary>
             /// Bracket tokens are counted across the whole statement, so LR_BRACKET(i) and
             /// RR_BRACKET(i) pair up only when groups are not nested inside this node.
@@ -200,32 +195,32 @@ namespace ConvertFromAccess.Antlr
             public ITerminalNode RR_BRACKET(int i) {
                 return GetToken(TSqlParser.RR_BRACKET, i);
             }
-            public ITerminalNode WITH() { return GetToken(381, 0); }
-            public ITerminalNode STATE() { return GetToken(332, 0); }
+            public ITerminalNode WITH() { return GetToken(TSqlParser.WITH, 0); }
+            public ITerminalNode STATE() { return GetToken(TSqlParser.STATE, 0); }
             public ITerminalNode EQUAL() { return GetToken(TSqlParser.EQUAL, 0); }
             /// <summary>
             /// ADD and DROP can both occur in one statement. Their order in the children list, not
             /// their index here, shows which action came first.
             /// </summary>
-            public ITerminalNode[] ADD() { return GetTokens(2); }
+            public ITerminalNode[] ADD() { return GetTokens(TSqlParser.ADD); }
             public ITerminalNode ADD(int i) {
-                return GetToken(2, i);
+                return GetToken(TSqlParser.ADD, i);
             }
-            public ITerminalNode[] DROP() { return GetTokens(104); }
+            public ITerminalNode[] DROP() { return GetTokens(TSqlParser.DROP); }
             public ITerminalNode DROP(int i) {
-                return GetToken(104, i);
+                return GetToken(TSqlParser.DROP, i);
             }
             /// <summary>
             /// ON and OFF are mutually exclusive state values. Exactly one is non-null when a state
             /// clause is present, and both are null when it is absent.
             /// </summary>
-            public ITerminalNode ON() { return GetToken(231, 0); }
-            public ITerminalNode OFF() { return GetToken(228, 0); }
+            public ITerminalNode ON() { return GetToken(TSqlParser.ON, 0); }
+            public ITerminalNode OFF() { return GetToken(TSqlParser.OFF, 0); }
             public Alter_server_audit_specificationContext(ParserRuleContext parent, int invokingState)
                 : base(parent, invokingState)
             {
             }
-            public override int RuleIndex { get { return 187; } }
+            public override int RuleIndex { get { return RULE_alter_server_audit_specification; } }
             public override TResult Accept<TResult>(IParseTreeVisitor<TResult> visitor) {
                 ITSqlParserVisitor<TResult> typedVisitor = visitor as ITSqlParserVisitor<TResult>;
                 if (typedVisitor != null) return typedVisitor.VisitAlter_server_audit_specification(this);
@@ -240,26 +235,26 @@ namespace ConvertFromAccess.Antlr
             public IdContext audit_specification_name;
             public IdContext audit_name;
             public IdContext audit_action_group_name;
-            public ITerminalNode CREATE() { return GetToken(73, 0); }
-            public ITerminalNode[] SERVER() { return GetTokens(312); }
+            public ITerminalNode CREATE() { return GetToken(TSqlParser.CREATE, 0); }
+            public ITerminalNode[] SERVER() { return GetTokens(TSqlParser.SERVER); }
             public ITerminalNode SERVER(int i) {
-                return GetToken(312, i);
+                return GetToken(TSqlParser.SERVER, i);
             }
-            public ITerminalNode[] AUDIT() { return GetTokens(410); }
+            public ITerminalNode[] AUDIT() { return GetTokens(TSqlParser.AUDIT); }
             public ITerminalNode AUDIT(int i) {
-                return GetToken(410, i);
+                return GetToken(TSqlParser.AUDIT, i);
             }
-            public ITerminalNode SPECIFICATION() { return GetToken(326, 0); }
+            public ITerminalNode SPECIFICATION() { return GetToken(TSqlParser.SPECIFICATION, 0); }
             public IdContext[] id() {
                 return GetRuleContexts<IdContext>();
             }
             public IdContext id(int i) {
                 return GetRuleContext<IdContext>(i);
             }
-            public ITerminalNode FOR() { return GetToken(134, 0); }
-            public ITerminalNode[] ADD() { return GetTokens(2); }
+            public ITerminalNode FOR() { return GetToken(TSqlParser.FOR, 0); }
+            public ITerminalNode[] ADD() { return GetTokens(TSqlParser.ADD); }
             public ITerminalNode ADD(int i) {
-                return GetToken(2, i);
+                return GetToken(TSqlParser.ADD, i);
             }
             public ITerminalNode[] LR_BRACKET() { return GetTokens(TSqlParser.LR_BRACKET); }
             public ITerminalNode LR_BRACKET(int i) {
@@ -269,16 +264,16 @@ namespace ConvertFromAccess.Antlr
             public ITerminalNode RR_BRACKET(int i) {
                 return GetToken(TSqlParser.RR_BRACKET, i);
             }
-            public ITerminalNode WITH() { return GetToken(381, 0); }
-            public ITerminalNode STATE() { return GetToken(332, 0); }
+            public ITerminalNode WITH() { return GetToken(TSqlParser.WITH, 0); }
+            public ITerminalNode STATE() { return GetToken(TSqlParser.STATE, 0); }
             public ITerminalNode EQUAL() { return GetToken(TSqlParser.EQUAL, 0); }
-            public ITerminalNode ON() { return GetToken(231, 0); }
-            public ITerminalNode OFF() { return GetToken(228, 0); }
+            public ITerminalNode ON() { return GetToken(TSqlParser.ON, 0); }
+            public ITerminalNode OFF() { return GetToken(TSqlParser.OFF, 0); }
             public Create_server_audit_specificationContext(ParserRuleContext parent, int invokingState)
                 : base(parent, invokingState)
             {
             }
-            public override int RuleIndex { get { return 188; } }
+            public override int RuleIndex { get { return RULE_create_server_audit_specification; } }
             public override TResult Accept<TResult>(IParseTreeVisitor<TResult> visitor) {
                 ITSqlParserVisitor<TResult> typedVisitor = visitor as ITSqlParserVisitor<TResult>;
                 if (typedVisitor != null) return typedVisitor.VisitCreate_server_audit_specification(this);
@@ -290,25 +285,25 @@ namespace ConvertFromAccess.Antlr
             /// This node covers several alternative SET forms. Most accessors return null except
             /// those of the form actually parsed, so test which tokens exist before reading values.
             /// </summary>
-            public ITerminalNode ALTER() { return GetToken(8, 0); }
-            public ITerminalNode SERVER() { return GetToken(312, 0); }
-            public ITerminalNode CONFIGURATION() { return GetToken(60, 0); }
+            public ITerminalNode ALTER() { return GetToken(TSqlParser.ALTER, 0); }
+            public ITerminalNode SERVER() { return GetToken(TSqlParser.SERVER, 0); }
+            public ITerminalNode CONFIGURATION() { return GetToken(TSqlParser.CONFIGURATION, 0); }
             /// <summary>
             /// SET can appear more than once in one statement, so it is read as a list.
             /// </summary>
-            public ITerminalNode[] SET() { return GetTokens(318); }
+            public ITerminalNode[] SET() { return GetTokens(TSqlParser.SET); }
             public ITerminalNode SET(int i) {
-                return GetToken(318, i);
+                return GetToken(TSqlParser.SET, i);
             }
-            public ITerminalNode PROCESS() { return GetToken(262, 0); }
-            public ITerminalNode AFFINITY() { return GetToken(395, 0); }
-            public ITerminalNode DIAGNOSTICS() { return GetToken(96, 0); }
-            public ITerminalNode LOG() { return GetToken(188, 0); }
-            public ITerminalNode FAILOVER() { return GetToken(126, 0); }
-            public ITerminalNode CLUSTER() { return GetToken(52, 0); }
+            public ITerminalNode PROCESS() { return GetToken(TSqlParser.PROCESS, 0); }
+            public ITerminalNode AFFINITY() { return GetToken(TSqlParser.AFFINITY, 0); }
+            public ITerminalNode DIAGNOSTICS() { return GetToken(TSqlParser.DIAGNOSTICS, 0); }
+            public ITerminalNode LOG() { return GetToken(TSqlParser.LOG, 0); }
+            public ITerminalNode FAILOVER() { return GetToken(TSqlParser.FAILOVER, 0); }
+            public ITerminalNode CLUSTER() { return GetToken(TSqlParser.CLUSTER, 0); }
             public ITerminalNode PROPERTY() { return GetToken(TSqlParser.PROPERTY, 0); }
             public ITerminalNode HADR() { return GetToken(TSqlParser.HADR, 0); }
-            public ITerminalNode CONTEXT() { return GetToken(65, 0); }
+            public ITerminalNode CONTEXT() { return GetToken(TSqlParser.CONTEXT, 0); }
             /// <summary>
             /// EQUAL is indexed because several settings can each carry one. EQUAL(i) follows
             /// source order, not setting order.
@@ -317,27 +312,27 @@ namespace ConvertFromAccess.Antlr
             public ITerminalNode EQUAL(int i) {
                 return GetToken(TSqlParser.EQUAL, i);
             }
-            public ITerminalNode BUFFER() { return GetToken(33, 0); }
+            public ITerminalNode BUFFER() { return GetToken(TSqlParser.BUFFER, 0); }
             public ITerminalNode POOL() { return GetToken(TSqlParser.POOL, 0); }
-            public ITerminalNode EXTENSION() { return GetToken(123, 0); }
-            public ITerminalNode SOFTNUMA() { return GetToken(323, 0); }
+            public ITerminalNode EXTENSION() { return GetToken(TSqlParser.EXTENSION, 0); }
+            public ITerminalNode SOFTNUMA() { return GetToken(TSqlParser.SOFTNUMA, 0); }
             public ITerminalNode STRING() { return GetToken(TSqlParser.STRING, 0); }
             public ITerminalNode LOCAL() { return GetToken(TSqlParser.LOCAL, 0); }
-            public ITerminalNode ON() { return GetToken(231, 0); }
-            public ITerminalNode OFF() { return GetToken(228, 0); }
-            public ITerminalNode CPU() { return GetToken(453, 0); }
+            public ITerminalNode ON() { return GetToken(TSqlParser.ON, 0); }
+            public ITerminalNode OFF() { return GetToken(TSqlParser.OFF, 0); }
+            public ITerminalNode CPU() { return GetToken(TSqlParser.CPU, 0); }
             public ITerminalNode NUMANODE() { return GetToken(TSqlParser.NUMANODE, 0); }
             public ITerminalNode PATH() { return GetToken(TSqlParser.PATH, 0); }
-            public ITerminalNode MAX_SIZE() { return GetToken(196, 0); }
+            public ITerminalNode MAX_SIZE() { return GetToken(TSqlParser.MAX_SIZE, 0); }
             public ITerminalNode MAX_FILES() { return GetToken(TSqlParser.MAX_FILES, 0); }
-            public ITerminalNode VERBOSELOGGING() { return GetToken(373, 0); }
-            public ITerminalNode SQLDUMPERFLAGS() { return GetToken(328, 0); }
-            public ITerminalNode SQLDUMPERPATH() { return GetToken(329, 0); }
-            public ITerminalNode SQLDUMPERTIMEOUT() { return GetToken(330, 0); }
-            public ITerminalNode FAILURECONDITIONLEVEL() { return GetToken(127, 0); }
-            public ITerminalNode HEALTHCHECKTIMEOUT() { return GetToken(150, 0); }
+            public ITerminalNode VERBOSELOGGING() { return GetToken(TSqlParser.VERBOSELOGGING, 0); }
+            public ITerminalNode SQLDUMPERFLAGS() { return GetToken(TSqlParser.SQLDUMPERFLAGS, 0); }
+            public ITerminalNode SQLDUMPERPATH() { return GetToken(TSqlParser.SQLDUMPERPATH, 0); }
+            public ITerminalNode SQLDUMPERTIMEOUT() { return GetToken(TSqlParser.SQLDUMPERTIMEOUT, 0); }
+            public ITerminalNode FAILURECONDITIONLEVEL() { return GetToken(TSqlParser.FAILURECONDITIONLEVEL, 0); }
+            public ITerminalNode HEALTHCHECKTIMEOUT() { return GetToken(TSqlParser.HEALTHCHECKTIMEOUT, 0); }
             public ITerminalNode LR_BRACKET() { return GetToken(TSqlParser.LR_BRACKET, 0); }
-            public ITerminalNode FILENAME() { return GetToken(131, 0); }
+            public ITerminalNode FILENAME() { return GetToken(TSqlParser.FILENAME, 0); }
             public ITerminalNode[] COMMA() { return GetTokens(TSqlParser.COMMA); }
             public ITerminalNode COMMA(int i) {
                 return GetToken(TSqlParser.COMMA, i);
@@ -352,24 +347,24 @@ namespace ConvertFromAccess.Antlr
                 return GetToken(TSqlParser.DECIMAL, i);
             }
             public ITerminalNode RR_BRACKET() { return GetToken(TSqlParser.RR_BRACKET, 0); }
-            public ITerminalNode DEFAULT() { return GetToken(90, 0); }
+            public ITerminalNode DEFAULT() { return GetToken(TSqlParser.DEFAULT, 0); }
             public ITerminalNode KB() { return GetToken(TSqlParser.KB, 0); }
             public ITerminalNode MB() { return GetToken(TSqlParser.MB, 0); }
             public ITerminalNode GB() { return GetToken(TSqlParser.GB, 0); }
-            public ITerminalNode AUTO() { return GetToken(412, 0); }
+            public ITerminalNode AUTO() { return GetToken(TSqlParser.AUTO, 0); }
             /// <summary>
             /// Each TO marks one range, so the number of TO tokens equals the number of ranges
             /// written with TO.
             /// </summary>
-            public ITerminalNode[] TO() { return GetTokens(350); }
+            public ITerminalNode[] TO() { return GetTokens(TSqlParser.TO); }
             public ITerminalNode TO(int i) {
-                return GetToken(350, i);
+                return GetToken(TSqlParser.TO, i);
             }
             public Alter_server_configurationContext(ParserRuleContext parent, int invokingState)
                 : base(parent, invokingState)
             {
             }
-            public override int RuleIndex { get { return 189; } }
+            public override int RuleIndex { get { return RULE_alter_server_configuration; } }
             public override TResult Accept<TResult>(IParseTreeVisitor<TResult> visitor) {
                 ITSqlParserVisitor<TResult> typedVisitor = visitor as ITSqlParserVisitor<TResult>;
                 if (typedVisitor != null) return typedVisitor.VisitAlter_server_configuration(this);
@@ -385,30 +380,30 @@ namespace ConvertFromAccess.Antlr
             public IdContext server_role_name;
             public IdContext server_principal;
             public IdContext new_server_role_name;
-            public ITerminalNode ALTER() { return GetToken(8, 0); }
-            public ITerminalNode SERVER() { return GetToken(312, 0); }
-            public ITerminalNode ROLE() { return GetToken(291, 0); }
+            public ITerminalNode ALTER() { return GetToken(TSqlParser.ALTER, 0); }
+            public ITerminalNode SERVER() { return GetToken(TSqlParser.SERVER, 0); }
+            public ITerminalNode ROLE() { return GetToken(TSqlParser.ROLE, 0); }
             public IdContext[] id() {
                 return GetRuleContexts<IdContext>();
             }
             public IdContext id(int i) {
                 return GetRuleContext<IdContext>(i);
             }
-            public ITerminalNode MEMBER() { return GetToken(200, 0); }
-            public ITerminalNode WITH() { return GetToken(381, 0); }
+            public ITerminalNode MEMBER() { return GetToken(TSqlParser.MEMBER, 0); }
+            public ITerminalNode WITH() { return GetToken(TSqlParser.WITH, 0); }
             public ITerminalNode NAME() { return GetToken(TSqlParser.NAME, 0); }
             public ITerminalNode EQUAL() { return GetToken(TSqlParser.EQUAL, 0); }
             /// <summary>
             /// ADD and DROP are single accessors here, so one statement holds at most one of them.
             /// The non-null one gives the direction of the member change.
             /// </summary>
-            public ITerminalNode ADD() { return GetToken(2, 0); }
-            public ITerminalNode DROP() { return GetToken(104, 0); }
+            public ITerminalNode ADD() { return GetToken(TSqlParser.ADD, 0); }
+            public ITerminalNode DROP() { return GetToken(TSqlParser.DROP, 0); }
             public Alter_server_roleContext(ParserRuleContext parent, int invokingState)
                 : base(parent, invokingState)
             {
             }
-            public override int RuleIndex { get { return 190; } }
+            public override int RuleIndex { get { return RULE_alter_server_role; } }
             public override TResult Accept<TResult>(IParseTreeVisitor<TResult> visitor) {
                 ITSqlParserVisitor<TResult> typedVisitor = visitor as ITSqlParserVisitor<TResult>;
                 if (typedVisitor != null) return typedVisitor.VisitAlter_server_role(this);
@@ -422,21 +417,21 @@ namespace ConvertFromAccess.Antlr
             /// </summary>
             public IdContext server_role;
             public IdContext server_principal;
-            public ITerminalNode CREATE() { return GetToken(73, 0); }
-            public ITerminalNode SERVER() { return GetToken(312, 0); }
-            public ITerminalNode ROLE() { return GetToken(291, 0); }
+            public ITerminalNode CREATE() { return GetToken(TSqlParser.CREATE, 0); }
+            public ITerminalNode SERVER() { return GetToken(TSqlParser.SERVER, 0); }
+            public ITerminalNode ROLE() { return GetToken(TSqlParser.ROLE, 0); }
             public IdContext[] id() {
                 return GetRuleContexts<IdContext>();
             }
             public IdContext id(int i) {
                 return GetRuleContext<IdContext>(i);
             }
-            public ITerminalNode AUTHORIZATION() { return GetToken(18, 0); }
+            public ITerminalNode AUTHORIZATION() { return GetToken(TSqlParser.AUTHORIZATION, 0); }
             public Create_server_roleContext(ParserRuleContext parent, int invokingState)
                 : base(parent, invokingState)
             {
             }
-            public override int RuleIndex { get { return 191; } }
+            public override int RuleIndex { get { return RULE_create_server_role; } }
             public override TResult Accept<TResult>(IParseTreeVisitor<TResult> visitor) {
                 ITSqlParserVisitor<TResult> typedVisitor = visitor as ITSqlParserVisitor<TResult>;
                 if (typedVisitor != null) return typedVisitor.VisitCreate_server_role(this);
@@ -450,23 +445,23 @@ namespace ConvertFromAccess.Antlr
             /// </summary>
             public IdContext server_role_name;
             public IdContext login;
-            public ITerminalNode ALTER() { return GetToken(8, 0); }
-            public ITerminalNode SERVER() { return GetToken(312, 0); }
-            public ITerminalNode ROLE() { return GetToken(291, 0); }
-            public ITerminalNode MEMBER() { return GetToken(200, 0); }
+            public ITerminalNode ALTER() { return GetToken(TSqlParser.ALTER, 0); }
+            public ITerminalNode SERVER() { return GetToken(TSqlParser.SERVER, 0); }
+            public ITerminalNode ROLE() { return GetToken(TSqlParser.ROLE, 0); }
+            public ITerminalNode MEMBER() { return GetToken(TSqlParser.MEMBER, 0); }
             public IdContext[] id() {
                 return GetRuleContexts<IdContext>();
             }
             public IdContext id(int i) {
                 return GetRuleContext<IdContext>(i);
             }
-            public ITerminalNode ADD() { return GetToken(2, 0); }
-            public ITerminalNode DROP() { return GetToken(104, 0); }
+            public ITerminalNode ADD() { return GetToken(TSqlParser.ADD, 0); }
+            public ITerminalNode DROP() { return GetToken(TSqlParser.DROP, 0); }
             public Alter_server_role_pdwContext(ParserRuleContext parent, int invokingState)
                 : base(parent, invokingState)
             {
             }
-            public override int RuleIndex { get { return 192; } }
+            public override int RuleIndex { get { return RULE_alter_server_role_pdw; } }
             public override TResult Accept<TResult>(IParseTreeVisitor<TResult> visitor) {
                 ITSqlParserVisitor<TResult> typedVisitor = visitor as ITSqlParserVisitor<TResult>;
                 if (typedVisitor != null) return typedVisitor.VisitAlter_server_role_pdw(this);
@@ -486,27 +481,27 @@ namespace ConvertFromAccess.Antlr
             /// field. Walk id() for the full list.
             /// </summary>
             public IdContext modified_contract_name;
-            public ITerminalNode ALTER() { return GetToken(8, 0); }
-            public ITerminalNode SERVICE() { return GetToken(313, 0); }
+            public ITerminalNode ALTER() { return GetToken(TSqlParser.ALTER, 0); }
+            public ITerminalNode SERVICE() { return GetToken(TSqlParser.SERVICE, 0); }
             public IdContext[] id() {
                 return GetRuleContexts<IdContext>();
             }
             public IdContext id(int i) {
                 return GetRuleContext<IdContext>(i);
             }
-            public ITerminalNode ON() { return GetToken(231, 0); }
+            public ITerminalNode ON() { return GetToken(TSqlParser.ON, 0); }
             public ITerminalNode QUEUE() { return GetToken(TSqlParser.QUEUE, 0); }
             /// <summary>
             /// ADD(i) and DROP(i) are indexed separately. Pair each one with the contract that
             /// follows it by position in the children list, not by a shared index.
             /// </summary>
-            public ITerminalNode[] ADD() { return GetTokens(2); }
+            public ITerminalNode[] ADD() { return GetTokens(TSqlParser.ADD); }
             public ITerminalNode ADD(int i) {
-                return GetToken(2, i);
+                return GetToken(TSqlParser.ADD, i);
             }
-            public ITerminalNode[] DROP() { return GetTokens(104); }
+            public ITerminalNode[] DROP() { return GetTokens(TSqlParser.DROP); }
             public ITerminalNode DROP(int i) {
-                return GetToken(104, i);
+                return GetToken(TSqlParser.DROP, i);
             }
             public ITerminalNode DOT() { return GetToken(TSqlParser.DOT, 0); }
             public ITerminalNode[] COMMA() { return GetTokens(TSqlParser.COMMA); }
@@ -517,7 +512,7 @@ namespace ConvertFromAccess.Antlr
                 : base(parent, invokingState)
             {
             }
-            public override int RuleIndex { get { return 193; } }
+            public override int RuleIndex { get { return RULE_alter_service; } }
             public override TResult Accept<TResult>(IParseTreeVisitor<TResult> visitor) {
                 ITSqlParserVisitor<TResult> typedVisitor = visitor as ITSqlParserVisitor<TResult>;
                 if (typedVisitor != null) return typedVisitor.VisitAlter_service(this);
@@ -533,9 +528,9 @@ namespace ConvertFromAccess.Antlr
             public IdContext owner_name;
             public IdContext schema_name;
             public IdContext queue_name;
-            public ITerminalNode CREATE() { return GetToken(73, 0); }
-            public ITerminalNode SERVICE() { return GetToken(313, 0); }
-            public ITerminalNode ON() { return GetToken(231, 0); }
+            public ITerminalNode CREATE() { return GetToken(TSqlParser.CREATE, 0); }
+            public ITerminalNode SERVICE() { return GetToken(TSqlParser.SERVICE, 0); }
+            public ITerminalNode ON() { return GetToken(TSqlParser.ON, 0); }
             public ITerminalNode QUEUE() { return GetToken(TSqlParser.QUEUE, 0); }
             public IdContext[] id() {
                 return GetRuleContexts<IdContext>();
@@ -543,7 +538,7 @@ namespace ConvertFromAccess.Antlr
             public IdContext id(int i) {
                 return GetRuleContext<IdContext>(i);
             }
-            public ITerminalNode AUTHORIZATION() { return GetToken(18, 0); }
+            public ITerminalNode AUTHORIZATION() { return GetToken(TSqlParser.AUTHORIZATION, 0); }
             public ITerminalNode DOT() { return GetToken(TSqlParser.DOT, 0); }
             public ITerminalNode LR_BRACKET() { return GetToken(TSqlParser.LR_BRACKET, 0); }
             public ITerminalNode RR_BRACKET() { return GetToken(TSqlParser.RR_BRACKET, 0); }
@@ -551,9 +546,9 @@ namespace ConvertFromAccess.Antlr
             /// DEFAULT can repeat in the contract list, so it is read as a list. A statement
             /// without a contract list gives an empty array.
             /// </summary>
-            public ITerminalNode[] DEFAULT() { return GetTokens(90); }
+            public ITerminalNode[] DEFAULT() { return GetTokens(TSqlParser.DEFAULT); }
             public ITerminalNode DEFAULT(int i) {
-                return GetToken(90, i);
+                return GetToken(TSqlParser.DEFAULT, i);
             }
             public ITerminalNode[] COMMA() { return GetTokens(TSqlParser.COMMA); }
             public ITerminalNode COMMA(int i) {
@@ -567,7 +562,7 @@ namespace ConvertFromAccess.Antlr
             /// The rule index must match the parser's rule-name table for this node to be
             /// identified correctly.
             /// </summary>
-            public override int RuleIndex { get { return 194; } }
+            public override int RuleIndex { get { return RULE_create_service; } }
         }
     }
 }

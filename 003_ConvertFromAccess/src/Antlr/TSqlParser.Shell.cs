@@ -3,8 +3,6 @@ using Antlr4.Runtime;
 namespace ConvertFromAccess.Antlr {
 
 public partial class TSqlParser : Parser {
-	// Numbers fixed by the literal GetToken(n) calls of the context classes; the other
-	// names take the free numbers in alphabetical order.
 	public const int
 		ACTION=1, ADD=2, ACTIVATION=3, ALL=4, ADDRESS=5, AES_128=6, AES_192=7, ALTER=8, AND=9,
 		AES_256=10, AFTER=11, ALGORITHM=12, APPLICATION=13, AS=14, ALLOW_CONNECTIONS=15,

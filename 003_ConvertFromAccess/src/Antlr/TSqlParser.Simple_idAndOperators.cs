@@ -31,7 +31,7 @@ namespace ConvertFromAccess.Antlr {
             /// Rule indices are positional in the generated grammar tables; this value must match
             /// the parser's rule list, so it changes whenever rules before it are added or removed.
             /// </summary>
-            public override int RuleIndex { get { return 481; } }
+            public override int RuleIndex { get { return RULE_simple_id; } }
             /// <summary>
             /// A visitor that does not implement ITSqlParserVisitor still works: it falls back to
             /// VisitChildren, so the node is walked through its tokens rather than treated as an
@@ -67,7 +67,7 @@ namespace ConvertFromAccess.Antlr {
                 : base(parent, invokingState)
             {
             }
-            public override int RuleIndex { get { return 482; } }
+            public override int RuleIndex { get { return RULE_comparison_operator; } }
             public override TResult Accept<TResult>(Antlr4.Runtime.Tree.IParseTreeVisitor<TResult> visitor) {
                 ITSqlParserVisitor<TResult> typedVisitor = visitor as ITSqlParserVisitor<TResult>;
                 if (typedVisitor != null) return typedVisitor.VisitComparison_operator(this);
@@ -84,7 +84,7 @@ namespace ConvertFromAccess.Antlr {
                 : base(parent, invokingState)
             {
             }
-            public override int RuleIndex { get { return 483; } }
+            public override int RuleIndex { get { return RULE_assignment_operator; } }
             public override TResult Accept<TResult>(Antlr4.Runtime.Tree.IParseTreeVisitor<TResult> visitor) {
                 ITSqlParserVisitor<TResult> typedVisitor = visitor as ITSqlParserVisitor<TResult>;
                 if (typedVisitor != null) return typedVisitor.VisitAssignment_operator(this);
@@ -110,7 +110,7 @@ namespace ConvertFromAccess.Antlr {
                 : base(parent, invokingState)
             {
             }
-            public override int RuleIndex { get { return 484; } }
+            public override int RuleIndex { get { return RULE_file_size; } }
             public override TResult Accept<TResult>(Antlr4.Runtime.Tree.IParseTreeVisitor<TResult> visitor) {
                 ITSqlParserVisitor<TResult> typedVisitor = visitor as ITSqlParserVisitor<TResult>;
                 if (typedVisitor != null) return typedVisitor.VisitFile_size(this);
@@ -128,7 +128,7 @@ namespace ConvertFromAccess.Antlr {
                 : base(parent, invokingState)
             {
             }
-            public override int RuleIndex { get { return 485; } }
+            public override int RuleIndex { get { return RULE_msaccess_datetime_str; } }
             public override TResult Accept<TResult>(Antlr4.Runtime.Tree.IParseTreeVisitor<TResult> visitor) {
                 ITSqlParserVisitor<TResult> typedVisitor = visitor as ITSqlParserVisitor<TResult>;
                 if (typedVisitor != null) return typedVisitor.VisitMsaccess_datetime_str(this);

@@ -21,12 +21,7 @@ public partial class TSqlParser : Parser {
 		public ITerminalNode MAX_DOP() { return GetToken(TSqlParser.MAX_DOP, 0); }
 		public ITerminalNode MAX_FILES() { return GetToken(TSqlParser.MAX_FILES, 0); }
 		public ITerminalNode MAX_IOPS_PER_VOLUME() { return GetToken(TSqlParser.MAX_IOPS_PER_VOLUME, 0); }
-		/// <summary>
-		/// The token type is a literal here, not the named constant. GetToken compares only this
-		/// number with each child's type, so the line keeps returning whatever keyword carries type
-		/// 191 even if the grammar is regenerated and the numbering changes.
-		/// </summary>
-		public ITerminalNode MAX_MEMORY() { return GetToken(191, 0); }
+		public ITerminalNode MAX_MEMORY() { return GetToken(TSqlParser.MAX_MEMORY, 0); }
 		public ITerminalNode MAX_MEMORY_PERCENT() { return GetToken(TSqlParser.MAX_MEMORY_PERCENT, 0); }
 		public ITerminalNode MAX_PROCESSES() { return GetToken(TSqlParser.MAX_PROCESSES, 0); }
 		public ITerminalNode MAX_QUEUE_READERS() { return GetToken(TSqlParser.MAX_QUEUE_READERS, 0); }
@@ -73,11 +68,7 @@ public partial class TSqlParser : Parser {
 		public ITerminalNode OBJECT() { return GetToken(TSqlParser.OBJECT, 0); }
 		public ITerminalNode OFFLINE() { return GetToken(TSqlParser.OFFLINE, 0); }
 		public ITerminalNode OFFSET() { return GetToken(TSqlParser.OFFSET, 0); }
-		/// <summary>
-		/// Matching is by the literal 229 alone. OFFSET, just above, uses its own constant, so a
-		/// node holding OFFSETS returns null from OFFSET.
-		/// </summary>
-		public ITerminalNode OFFSETS() { return GetToken(229, 0); }
+		public ITerminalNode OFFSETS() { return GetToken(TSqlParser.OFFSETS, 0); }
 		public ITerminalNode OLD_ACCOUNT() { return GetToken(TSqlParser.OLD_ACCOUNT, 0); }
 		public ITerminalNode ONLINE() { return GetToken(TSqlParser.ONLINE, 0); }
 		public ITerminalNode ONLY() { return GetToken(TSqlParser.ONLY, 0); }
@@ -87,11 +78,7 @@ public partial class TSqlParser : Parser {
 		public ITerminalNode OUT() { return GetToken(TSqlParser.OUT, 0); }
 		public ITerminalNode OUTPUT() { return GetToken(TSqlParser.OUTPUT, 0); }
 		public ITerminalNode OWNER() { return GetToken(TSqlParser.OWNER, 0); }
-		/// <summary>
-		/// The literal 243 must stay distinct from PAGE_VERIFY's type, or a PAGE_VERIFY node would
-		/// also be returned here.
-		/// </summary>
-		public ITerminalNode PAGE() { return GetToken(243, 0); }
+		public ITerminalNode PAGE() { return GetToken(TSqlParser.PAGE, 0); }
 		public ITerminalNode PAGE_VERIFY() { return GetToken(TSqlParser.PAGE_VERIFY, 0); }
 		public ITerminalNode PARAMETERIZATION() { return GetToken(TSqlParser.PARAMETERIZATION, 0); }
 		public ITerminalNode PARTITION() { return GetToken(TSqlParser.PARTITION, 0); }
@@ -113,18 +100,15 @@ public partial class TSqlParser : Parser {
 		public ITerminalNode PROPERTY() { return GetToken(TSqlParser.PROPERTY, 0); }
 		public ITerminalNode PROVIDER() { return GetToken(TSqlParser.PROVIDER, 0); }
 		public ITerminalNode PROVIDER_KEY_NAME() { return GetToken(TSqlParser.PROVIDER_KEY_NAME, 0); }
-		/// <summary>
-		/// Matched by the literal 263. It returns null for every other keyword in this rule.
-		/// </summary>
-		public ITerminalNode PUBLIC() { return GetToken(263, 0); }
+		public ITerminalNode PUBLIC() { return GetToken(TSqlParser.PUBLIC, 0); }
 		public ITerminalNode QUERY() { return GetToken(TSqlParser.QUERY, 0); }
 		public ITerminalNode QUEUE() { return GetToken(TSqlParser.QUEUE, 0); }
 		public ITerminalNode QUEUE_DELAY() { return GetToken(TSqlParser.QUEUE_DELAY, 0); }
 		public ITerminalNode QUOTED_IDENTIFIER() { return GetToken(TSqlParser.QUOTED_IDENTIFIER, 0); }
-		public ITerminalNode R() { return GetToken(265, 0); }
+		public ITerminalNode R() { return GetToken(TSqlParser.R, 0); }
 		public ITerminalNode RANGE() { return GetToken(TSqlParser.RANGE, 0); }
 		public ITerminalNode RANK() { return GetToken(TSqlParser.RANK, 0); }
-		public ITerminalNode RAW() { return GetToken(267, 0); }
+		public ITerminalNode RAW() { return GetToken(TSqlParser.RAW, 0); }
 		public ITerminalNode RC2() { return GetToken(TSqlParser.RC2, 0); }
 		public ITerminalNode RC4() { return GetToken(TSqlParser.RC4, 0); }
 		public ITerminalNode RC4_128() { return GetToken(TSqlParser.RC4_128, 0); }
@@ -158,24 +142,17 @@ public partial class TSqlParser : Parser {
 		/// RETURN and RETURNS are separate token types, 284 and 285. Each accessor matches only its
 		/// own, so a node holding RETURNS gives null from RETURN, and the reverse.
 		/// </summary>
-		public ITerminalNode RETURN() { return GetToken(284, 0); }
-		public ITerminalNode RETURNS() { return GetToken(285, 0); }
+		public ITerminalNode RETURN() { return GetToken(TSqlParser.RETURN, 0); }
+		public ITerminalNode RETURNS() { return GetToken(TSqlParser.RETURNS, 0); }
 		public ITerminalNode ROBUST() { return GetToken(TSqlParser.ROBUST, 0); }
 		public ITerminalNode ROOT() { return GetToken(TSqlParser.ROOT, 0); }
 		public ITerminalNode ROUTE() { return GetToken(TSqlParser.ROUTE, 0); }
 		public ITerminalNode ROW() { return GetToken(TSqlParser.ROW, 0); }
 		public ITerminalNode ROW_NUMBER() { return GetToken(TSqlParser.ROW_NUMBER, 0); }
-		/// <summary>
-		/// ROWCOUNT is matched by the literal 292. ROW and ROWS are matched by their constants, and
-		/// none of the three overlap.
-		/// </summary>
-		public ITerminalNode ROWCOUNT() { return GetToken(292, 0); }
+		public ITerminalNode ROWCOUNT() { return GetToken(TSqlParser.ROWCOUNT, 0); }
 		public ITerminalNode ROWGUID() { return GetToken(TSqlParser.ROWGUID, 0); }
 		public ITerminalNode ROWS() { return GetToken(TSqlParser.ROWS, 0); }
-		/// <summary>
-		/// Matched by the literal 299. Null unless this node's keyword has that exact type.
-		/// </summary>
-		public ITerminalNode SAFETY() { return GetToken(299, 0); }
+		public ITerminalNode SAFETY() { return GetToken(TSqlParser.SAFETY, 0); }
 		public ITerminalNode SAMPLE() { return GetToken(TSqlParser.SAMPLE, 0); }
 		public ITerminalNode SCHEMABINDING() { return GetToken(TSqlParser.SCHEMABINDING, 0); }
 		public ITerminalNode SCOPED() { return GetToken(TSqlParser.SCOPED, 0); }
@@ -194,10 +171,7 @@ public partial class TSqlParser : Parser {
 		public ITerminalNode SEND() { return GetToken(TSqlParser.SEND, 0); }
 		public ITerminalNode SENT() { return GetToken(TSqlParser.SENT, 0); }
 		public ITerminalNode SERIALIZABLE() { return GetToken(TSqlParser.SERIALIZABLE, 0); }
-		/// <summary>
-		/// The literal 312 is the only thing linking this accessor to its keyword.
-		/// </summary>
-		public ITerminalNode SERVER() { return GetToken(312, 0); }
+		public ITerminalNode SERVER() { return GetToken(TSqlParser.SERVER, 0); }
 		public ITerminalNode SESSION_TIMEOUT() { return GetToken(TSqlParser.SESSION_TIMEOUT, 0); }
 		public ITerminalNode SETERROR() { return GetToken(TSqlParser.SETERROR, 0); }
 		public ITerminalNode SHARE() { return GetToken(TSqlParser.SHARE, 0); }
@@ -207,14 +181,14 @@ public partial class TSqlParser : Parser {
 		/// children, so it gets a list accessor. GetTokens returns an empty array, not null, when
 		/// there is no SID child.
 		/// </summary>
-		public ITerminalNode[] SID() { return GetTokens(321); }
+		public ITerminalNode[] SID() { return GetTokens(TSqlParser.SID); }
 		/// <summary>
 		/// Returns the i-th SID child counting from 0, for example i = 1 for the second. It returns
 		/// null when fewer than i + 1 SID children exist, so an index beyond the array from SID()
 		/// gives null instead of throwing.
 		/// </summary>
 		public ITerminalNode SID(int i) {
-			return GetToken(321, i);
+			return GetToken(TSqlParser.SID, i);
 		}
 		public ITerminalNode SIGNATURE() { return GetToken(TSqlParser.SIGNATURE, 0); }
 		public ITerminalNode SIMPLE() { return GetToken(TSqlParser.SIMPLE, 0); }
@@ -222,23 +196,12 @@ public partial class TSqlParser : Parser {
 		public ITerminalNode SIZE() { return GetToken(TSqlParser.SIZE, 0); }
 		public ITerminalNode SMALLINT() { return GetToken(TSqlParser.SMALLINT, 0); }
 		public ITerminalNode SNAPSHOT() { return GetToken(TSqlParser.SNAPSHOT, 0); }
-		/// <summary>
-		/// Matched by the literal 325.
-		/// </summary>
-		public ITerminalNode SOURCE() { return GetToken(325, 0); }
+		public ITerminalNode SOURCE() { return GetToken(TSqlParser.SOURCE, 0); }
 		public ITerminalNode SPATIAL_WINDOW_MAX_CELLS() { return GetToken(TSqlParser.SPATIAL_WINDOW_MAX_CELLS, 0); }
 		public ITerminalNode STANDBY() { return GetToken(TSqlParser.STANDBY, 0); }
-		/// <summary>
-		/// START is 334 and STATE, two lines below, is 332. The accessors stay apart only while
-		/// these literals differ, and the order of the accessors has no bearing on which number
-		/// each one uses.
-		/// </summary>
-		public ITerminalNode START() { return GetToken(334, 0); }
-		/// <summary>
-		/// START_DATE uses its constant and never matches the literal used by START.
-		/// </summary>
+		public ITerminalNode START() { return GetToken(TSqlParser.START, 0); }
 		public ITerminalNode START_DATE() { return GetToken(TSqlParser.START_DATE, 0); }
-		public ITerminalNode STATE() { return GetToken(332, 0); }
+		public ITerminalNode STATE() { return GetToken(TSqlParser.STATE, 0); }
 		public ITerminalNode STATIC() { return GetToken(TSqlParser.STATIC, 0); }
 		public ITerminalNode STATS_STREAM() { return GetToken(TSqlParser.STATS_STREAM, 0); }
 		public ITerminalNode STATUS() { return GetToken(TSqlParser.STATUS, 0); }
@@ -253,11 +216,7 @@ public partial class TSqlParser : Parser {
 		public ITerminalNode SYNCHRONOUS_COMMIT() { return GetToken(TSqlParser.SYNCHRONOUS_COMMIT, 0); }
 		public ITerminalNode SYNONYM() { return GetToken(TSqlParser.SYNONYM, 0); }
 		public ITerminalNode TAKE() { return GetToken(TSqlParser.TAKE, 0); }
-		/// <summary>
-		/// TARGET is matched by the literal 346. TARGET_RECOVERY_TIME, below, has its own constant,
-		/// so the two never return the same child.
-		/// </summary>
-		public ITerminalNode TARGET() { return GetToken(346, 0); }
+		public ITerminalNode TARGET() { return GetToken(TSqlParser.TARGET, 0); }
 		public ITerminalNode TARGET_RECOVERY_TIME() { return GetToken(TSqlParser.TARGET_RECOVERY_TIME, 0); }
 		public ITerminalNode TB() { return GetToken(TSqlParser.TB, 0); }
 		public ITerminalNode TEXTIMAGE_ON() { return GetToken(TSqlParser.TEXTIMAGE_ON, 0); }
