@@ -68,16 +68,7 @@ namespace Microsoft.Office.Interop.Access
     {
     }
 
-    public interface _Form3
-    {
-        byte DefaultView { get; }
-
-        string RecordSource { get; }
-
-        _Section get_Section(object index);
-    }
-
-    public class Form : _Form3
+    public class Form
     {
         public string Name { get; set; }
 
@@ -140,22 +131,12 @@ namespace Microsoft.Office.Interop.Access
         public object Parent { get; set; }
     }
 
-    public interface _Page
-    {
-        string Caption { get; }
-    }
-
-    public class Page : Control, _Page
+    public class Page : Control
     {
         public string Caption { get; set; }
     }
 
-    public interface _TabControl
-    {
-        List<Page> Pages { get; }
-    }
-
-    public class TabControl : Control, _TabControl
+    public class TabControl : Control
     {
         public List<Page> Pages { get; } = new List<Page>();
     }
