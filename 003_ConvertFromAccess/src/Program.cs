@@ -53,11 +53,11 @@ namespace ConvertFromAccess
             TraceHelper.Init(null);
             // A terminating unhandled exception is written as an error JSON, so the caller still
             // finds a result file instead of a silent crash.
-            AppDomain.CurrentDomain.UnhandledException += (sender, args1) =>
+            AppDomain.CurrentDomain.UnhandledException += (sender, e) =>
             {
-                if (args1.IsTerminating)
+                if (e.IsTerminating)
                 {
-                    ExitException(args1.ExceptionObject as Exception);
+                    ExitException(e.ExceptionObject as Exception);
                 }
             };
             // Any command-line mismatch ends up as an unhandled exception. That covers no
@@ -188,21 +188,21 @@ namespace ConvertFromAccess
             string connectionStr = null;
             foreach (var provider in providerList)
             {
-                var schemaProvider = string.Format(provider, filePath);
+                var candidateConnectionStr = string.Format(provider, filePath);
 
                 try
                 {
-                    using (var connection = new OleDbConnection(schemaProvider))
+                    using (var connection = new OleDbConnection(candidateConnectionStr))
                     {
                         connection.Open();
                         connection.GetOleDbSchemaTable(OleDbSchemaGuid.Tables, new object[] { });
                     }
 
-                    connectionStr = schemaProvider;
+                    connectionStr = candidateConnectionStr;
                 }
                 catch (InvalidOperationException invalidOp)
                 {
-                    TraceHelper.Write(schemaProvider + " ## " + invalidOp.Message);
+                    TraceHelper.Write(candidateConnectionStr + " ## " + invalidOp.Message);
                     continue;
                 }
                 catch (Exception ex)

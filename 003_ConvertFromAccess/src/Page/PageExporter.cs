@@ -1036,9 +1036,9 @@ namespace ConvertFromAccess.Page
         {
             var actions = new List<ClickAction>();
 
-            var hyAction = GetHylinkActionFromAccessControl(control);
-            if (hyAction != null)
-                actions.Add(hyAction);
+            var hyperlinkAction = GetHyperlinkActionFromAccessControl(control);
+            if (hyperlinkAction != null)
+                actions.Add(hyperlinkAction);
 
             List<string> eventTypes = new List<string>();
             eventTypes.Add("OnClick");
@@ -1059,7 +1059,7 @@ namespace ConvertFromAccess.Page
             return actions;
         }
 
-        public ClickAction GetHylinkActionFromAccessControl(object control)
+        public ClickAction GetHyperlinkActionFromAccessControl(object control)
         {
             var url = ExportHelper.GetPropertyValue(control, "HyperlinkAddress") as string;
             if (!String.IsNullOrEmpty(url))
