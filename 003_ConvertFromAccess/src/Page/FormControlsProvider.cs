@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
-using Fenlelin.ImportData.DataSource;
 using Microsoft.Office.Interop.Access;
 
 namespace ConvertFromAccess.Page
@@ -95,7 +94,7 @@ namespace ConvertFromAccess.Page
             ruler.Rows.Add(new ColRow(sectionTop, section, true));
             ruler.Rows.Add(new ColRow(sectionTop + section.Height, section, false));
 
-            var decoupleData = new DecorateControlData
+            var decorateData = new DecorateControlData
             {
                 Control = section,
                 Width = AccessForm.Width,
@@ -103,7 +102,7 @@ namespace ConvertFromAccess.Page
                 Left = 0,
                 Top = sectionTop,
             };
-            PageExporter.DecorateControls.Add(decoupleData);
+            PageExporter.DecorateControls.Add(decorateData);
             AllControls.Add(section);
         }
 

@@ -6,7 +6,6 @@ using System.Linq;
 using System.Text.RegularExpressions;
 using System.Windows.Media;
 using Fenlelin.Common;
-using Fenlelin.Report;
 using Microsoft.Office.Interop.Access;
 
 namespace ConvertFromAccess.Page
@@ -336,10 +335,10 @@ namespace ConvertFromAccess.Page
                     cell.CellName = null;
                 }
 
-                var myAccess = control as Microsoft.Office.Interop.Access.TextBox;
-                if (myAccess != null)
+                var textBox = control as Microsoft.Office.Interop.Access.TextBox;
+                if (textBox != null)
                 {
-                    var textOption = new TextBoxCellTypeOption { ImeMode = GetImeModeFromTextBox(myAccess) };
+                    var textOption = new TextBoxCellTypeOption { ImeMode = GetImeModeFromTextBox(textBox) };
                     cell.CellTypeOption = textOption;
                 }
 
@@ -904,7 +903,7 @@ namespace ConvertFromAccess.Page
 
             // A null weight compares false, so a control that has only FontBold comes out bold.
             // Weights up to 400 are normal and all others are bold.
-            if ((int?)fontWeight <= MSAccessFontWeight.Normal)
+            if (fontWeight <= MSAccessFontWeight.Normal)
             {
                 return FontWeight.Normal;
             }
@@ -1037,9 +1036,9 @@ namespace ConvertFromAccess.Page
         {
             var actions = new List<ClickAction>();
 
-            var hyAction = GetHylinkActionFromAccessControl(control);
-            if (hyAction != null)
-                actions.Add(hyAction);
+            var hyperlinkAction = GetHyperlinkActionFromAccessControl(control);
+            if (hyperlinkAction != null)
+                actions.Add(hyperlinkAction);
 
             List<string> eventTypes = new List<string>();
             eventTypes.Add("OnClick");
@@ -1060,7 +1059,7 @@ namespace ConvertFromAccess.Page
             return actions;
         }
 
-        public ClickAction GetHylinkActionFromAccessControl(object control)
+        public ClickAction GetHyperlinkActionFromAccessControl(object control)
         {
             var url = ExportHelper.GetPropertyValue(control, "HyperlinkAddress") as string;
             if (!String.IsNullOrEmpty(url))
